@@ -25,10 +25,10 @@ namespace BQ24153_6
                     return;
                 }
 
-                // Clears bit 0 of test-mode register 7 and pushes it to the device, which leaves
-                // DigTest mode before the soft trim bank is used.
-                tm.TestModeRegs.SetRegisterValue(7, tm.TestModeRegs.GetRegisterValue(7) & ~(long)0x01);
-                UpdateShadow(7, true, tm.TestModeRegs);
+                // Clears bit 0 of register 0x07, index 0 of the test-mode grid, and pushes it to the
+                // device, which leaves DigTest mode before the soft trim bank is used.
+                tm.TestModeRegs.SetRegisterValue(0, tm.TestModeRegs.GetRegisterValue(0) & ~(long)0x01);
+                UpdateShadow(0, true, tm.TestModeRegs);
             }
 
             // Copies by index over the soft trim count, so the EEPROM bank must hold at least that

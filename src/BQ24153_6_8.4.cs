@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using TI_Controls;
 using TI_Controls.Registers;
 using ClassLibrary1;
-using System.Deployment.Application;
 using LEDControl;
 using System.Timers;
 using xUSBProtocol;

@@ -681,6 +681,17 @@ namespace BQ24153_6
             }//End Select
         }
 
+        /// <summary>
+        /// An edit that leaves a hex number in the box sets the address that every transfer uses;
+        /// an empty box leaves it as it was.
+        /// </summary>
+        private void DeviceAddress_TextChanged(object sender, EventArgs e)
+        {
+            int address;
+            if (int.TryParse(DeviceAddress.Text, System.Globalization.NumberStyles.HexNumber, null, out address))
+                i2c_address = address;
+        }
+
         #endregion
 
         #region Supporting Function
@@ -978,7 +989,7 @@ namespace BQ24153_6
             OpenURL("http://www.vendor.example");
         }
 
-        private void TalroToButton_Click(object sender, EventArgs e)
+        private void TIComButton_Click(object sender, EventArgs e)
         {
             OpenURL("http://www.vendor.example");
         }

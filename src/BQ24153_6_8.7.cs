@@ -5,7 +5,6 @@ namespace BQ24153_6
     using System.IO;
     using System.Resources;
     using System.Windows.Forms;
-    using usb_saa_adapter;
 
     public partial class BQ24153_6_8 : Form
     {

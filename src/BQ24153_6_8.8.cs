@@ -1,4 +1,3 @@
-using BQ.Protocols.xUSB.v1;
 using System;
 using System.Drawing;
 using System.Drawing.Drawing2D;
@@ -10,7 +9,6 @@ using System.Runtime.Versioning;
 using System.Security.Cryptography;
 using System.Security.Policy;
 using System.Windows.Forms;
-using TI.DashBoard.UserControls;
 
 namespace BQ24153_6
 {

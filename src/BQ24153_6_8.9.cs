@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using USB_SAA;
 using TI_Controls;
 using TI_Controls.Registers;
 using Microsoft.Win32;
@@ -10,11 +9,6 @@ namespace BQ24153_6
 {
     public partial class BQ24153_6_8 : Form
     {
-        /// <summary>
-        /// All device checks in this file compare this field, not the IC property.
-        /// </summary>
-        private int ic;
-
         /// <summary>
         /// Points at one bit of one register inside a Registers view.
         /// </summary>
@@ -88,8 +82,6 @@ namespace BQ24153_6
         private delegate void ControlResponse(TI_Controls.Registers.Registers the_regs, BitFieldAssociation bf);
 
 
-
-        public int IC { get; set; }
 
         void StatusListBox_Enter(object sender, EventArgs e)
         {
@@ -451,6 +443,14 @@ namespace BQ24153_6
             (ChargeCurrentComboBox.Tag as ErrorProvider).BlinkStyle = ErrorBlinkStyle.AlwaysBlink;
             (ChargeCurrentComboBox.Tag as ErrorProvider).SetIconAlignment(ChargeCurrentComboBox, ErrorIconAlignment.TopRight);
             (ChargeCurrentComboBox.Tag as ErrorProvider).SetIconPadding(ChargeCurrentComboBox, -3);
+            foreach (ComboBox box in new ComboBox[] { LowBattThresholdComboBox, InputCurrentLimitComboBox, TerminationCurrentComboBox })
+            {
+                box.Tag = new ErrorProvider();
+                (box.Tag as ErrorProvider).BlinkRate = 750;
+                (box.Tag as ErrorProvider).BlinkStyle = ErrorBlinkStyle.AlwaysBlink;
+                (box.Tag as ErrorProvider).SetIconAlignment(box, ErrorIconAlignment.TopRight);
+                (box.Tag as ErrorProvider).SetIconPadding(box, -3);
+            }
 
             // Registers are read only after the bindings and item lists exist, so the values read
             // land in populated controls.

@@ -7,8 +7,6 @@ using System.Drawing;
 using System.Threading;
 using System.Windows.Forms;
 using TI_Controls.Registers;
-using BQ_TICommFunctions;
-using usb_saa_f4;
 using Microsoft.Win32;
 
 #endregion //Using Directives
@@ -22,6 +20,7 @@ namespace BQ24153_6
 
         private void InitializeComponent()
         {
+            this.components = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(BQ24153_6_8));
             this.lblRSense = new System.Windows.Forms.Label();
             this.lblChargeCurrent = new System.Windows.Forms.Label();
@@ -131,6 +130,12 @@ namespace BQ24153_6
             this.groupBox10 = new System.Windows.Forms.GroupBox();
             this.label1 = new System.Windows.Forms.Label();
             this.UserRegs = new TI_Controls.Registers.Registers();
+            this.ResetTimer = new System.Windows.Forms.Timer(this.components);
+            this.ResetPulse = new System.Windows.Forms.Timer(this.components);
+            this.StatusTimer = new System.Windows.Forms.Timer(this.components);
+            this.StatusPulse = new System.Windows.Forms.Timer(this.components);
+            this.tmAutoUpdateTimer = new System.Windows.Forms.Timer(this.components);
+            this.tmAutoUpdatePulse = new System.Windows.Forms.Timer(this.components);
             this.FormMenuBar.SuspendLayout();
             this.statusStrip1.SuspendLayout();
             this.FormToolBar.SuspendLayout();
@@ -266,24 +271,28 @@ namespace BQ24153_6
             this.toolsToolStripMenuItem.Name = "toolsToolStripMenuItem";
             this.toolsToolStripMenuItem.Size = new System.Drawing.Size(48, 20);
             this.toolsToolStripMenuItem.Text = "Tools";
+            this.toolsToolStripMenuItem.DropDownOpening += new System.EventHandler(this.toolsToolStripMenuItem_DropDownOpening);
             // 
             // showI2CCommandMonitorToolStripMenuItem
             // 
             this.showI2CCommandMonitorToolStripMenuItem.Name = "showI2CCommandMonitorToolStripMenuItem";
             this.showI2CCommandMonitorToolStripMenuItem.Size = new System.Drawing.Size(229, 22);
             this.showI2CCommandMonitorToolStripMenuItem.Text = "Show I2C Command Monitor";
+            this.showI2CCommandMonitorToolStripMenuItem.Click += new System.EventHandler(this.showI2CCommandMonitorToolStripMenuItem_Click);
             // 
             // i2C400kHzToolStripMenuItem
             // 
             this.i2C400kHzToolStripMenuItem.Name = "i2C400kHzToolStripMenuItem";
             this.i2C400kHzToolStripMenuItem.Size = new System.Drawing.Size(229, 22);
             this.i2C400kHzToolStripMenuItem.Text = "I2C 400kHz";
+            this.i2C400kHzToolStripMenuItem.Click += new System.EventHandler(this.i2C400kHzToolStripMenuItem_Click);
             // 
             // i2C100kHzToolStripMenuItem
             // 
             this.i2C100kHzToolStripMenuItem.Name = "i2C100kHzToolStripMenuItem";
             this.i2C100kHzToolStripMenuItem.Size = new System.Drawing.Size(229, 22);
             this.i2C100kHzToolStripMenuItem.Text = "I2C 100kHz";
+            this.i2C100kHzToolStripMenuItem.Click += new System.EventHandler(this.i2C100kHzToolStripMenuItem_Click);
             // 
             // enableTestModeToolStripMenuItem
             // 
@@ -298,6 +307,7 @@ namespace BQ24153_6
             this.executeScriptFileToolStripMenuItem.Name = "executeScriptFileToolStripMenuItem";
             this.executeScriptFileToolStripMenuItem.Size = new System.Drawing.Size(229, 22);
             this.executeScriptFileToolStripMenuItem.Text = "Execute Script File...";
+            this.executeScriptFileToolStripMenuItem.Click += new System.EventHandler(this.executeScriptFileToolStripMenuItem_Click);
             // 
             // optionsToolStripMenuItem
             // 
@@ -325,36 +335,42 @@ namespace BQ24153_6
             this.highLightToolStripMenuItem.Name = "highLightToolStripMenuItem";
             this.highLightToolStripMenuItem.Size = new System.Drawing.Size(278, 22);
             this.highLightToolStripMenuItem.Text = "High Light";
+            this.highLightToolStripMenuItem.Click += new System.EventHandler(this.highLightToolStripMenuItem_Click);
             // 
             // highLightTextToolStripMenuItem
             // 
             this.highLightTextToolStripMenuItem.Name = "highLightTextToolStripMenuItem";
             this.highLightTextToolStripMenuItem.Size = new System.Drawing.Size(278, 22);
             this.highLightTextToolStripMenuItem.Text = "High Light Text";
+            this.highLightTextToolStripMenuItem.Click += new System.EventHandler(this.highLightTextToolStripMenuItem_Click);
             // 
             // notSynchronizedToolStripMenuItem
             // 
             this.notSynchronizedToolStripMenuItem.Name = "notSynchronizedToolStripMenuItem";
             this.notSynchronizedToolStripMenuItem.Size = new System.Drawing.Size(278, 22);
             this.notSynchronizedToolStripMenuItem.Text = "Not Synchronized";
+            this.notSynchronizedToolStripMenuItem.Click += new System.EventHandler(this.notSynchronizedToolStripMenuItem_Click);
             // 
             // notSynchronizedTextToolStripMenuItem
             // 
             this.notSynchronizedTextToolStripMenuItem.Name = "notSynchronizedTextToolStripMenuItem";
             this.notSynchronizedTextToolStripMenuItem.Size = new System.Drawing.Size(278, 22);
             this.notSynchronizedTextToolStripMenuItem.Text = "Not Synchronized Text";
+            this.notSynchronizedTextToolStripMenuItem.Click += new System.EventHandler(this.notSynchronizedTextToolStripMenuItem_Click);
             // 
             // highLightedNotSynchronizedToolStripMenuItem
             // 
             this.highLightedNotSynchronizedToolStripMenuItem.Name = "highLightedNotSynchronizedToolStripMenuItem";
             this.highLightedNotSynchronizedToolStripMenuItem.Size = new System.Drawing.Size(278, 22);
             this.highLightedNotSynchronizedToolStripMenuItem.Text = "High Lighted && Not Synchronized";
+            this.highLightedNotSynchronizedToolStripMenuItem.Click += new System.EventHandler(this.highLightedNotSynchronizedToolStripMenuItem_Click);
             // 
             // highLightedNotSynchronizedTextToolStripMenuItem
             // 
             this.highLightedNotSynchronizedTextToolStripMenuItem.Name = "highLightedNotSynchronizedTextToolStripMenuItem";
             this.highLightedNotSynchronizedTextToolStripMenuItem.Size = new System.Drawing.Size(278, 22);
             this.highLightedNotSynchronizedTextToolStripMenuItem.Text = "High Lighted && Not Synchronized Text";
+            this.highLightedNotSynchronizedTextToolStripMenuItem.Click += new System.EventHandler(this.highLightedNotSynchronizedTextToolStripMenuItem_Click);
             // 
             // statusStrip1
             // 
@@ -485,6 +501,7 @@ namespace BQ24153_6
             this.ImmediateUpdatesButton.Text = "Immediate Update Enabled";
             this.ImmediateUpdatesButton.ToolTipText = "Enables/Disables the immediate update of registers in the device under test (DUT)" +
                 " when a control is changed.";
+            this.ImmediateUpdatesButton.CheckedChanged += new System.EventHandler(this.ImmediateUpdatesButton_CheckedChanged);
             // 
             // DeviceAddressSeperator1
             // 
@@ -503,6 +520,8 @@ namespace BQ24153_6
             this.DeviceAddress.Size = new System.Drawing.Size(25, 25);
             this.DeviceAddress.Text = "6B";
             this.DeviceAddress.TextBoxTextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            this.DeviceAddress.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.DeviceAddress_KeyPress);
+            this.DeviceAddress.TextChanged += new System.EventHandler(this.DeviceAddress_TextChanged);
             // 
             // DeviceAddressSeperator2
             // 
@@ -515,11 +534,18 @@ namespace BQ24153_6
             this.LowBattThresholdComboBox.AutoCompleteSource = System.Windows.Forms.AutoCompleteSource.ListItems;
             this.LowBattThresholdComboBox.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.LowBattThresholdComboBox.FormattingEnabled = true;
+            this.LowBattThresholdComboBox.Items.AddRange(new object[] {
+            "3.40 V",
+            "3.50 V",
+            "3.60 V",
+            "3.70 V"});
             this.LowBattThresholdComboBox.Location = new System.Drawing.Point(224, 96);
             this.LowBattThresholdComboBox.Name = "LowBattThresholdComboBox";
             this.LowBattThresholdComboBox.Size = new System.Drawing.Size(100, 21);
             this.LowBattThresholdComboBox.TabIndex = 13;
             this.LowBattThresholdComboBox.SelectedIndexChanged += new System.EventHandler(this.LowBattThresholdComboBox_SelectedIndexChanged);
+            this.LowBattThresholdComboBox.MouseEnter += new System.EventHandler(this.LowBattThresholdComboBox_MouseEnter);
+            this.LowBattThresholdComboBox.MouseLeave += new System.EventHandler(this.LowBattThresholdComboBox_MouseLeave);
             // 
             // InputCurrentLimitComboBox
             // 
@@ -537,6 +563,8 @@ namespace BQ24153_6
             this.InputCurrentLimitComboBox.Size = new System.Drawing.Size(100, 21);
             this.InputCurrentLimitComboBox.TabIndex = 14;
             this.InputCurrentLimitComboBox.SelectedIndexChanged += new System.EventHandler(this.InputCurrentLimitComboBox_SelectedIndexChanged);
+            this.InputCurrentLimitComboBox.MouseEnter += new System.EventHandler(this.InputCurrentLimitComboBox_MouseEnter);
+            this.InputCurrentLimitComboBox.MouseLeave += new System.EventHandler(this.InputCurrentLimitComboBox_MouseLeave);
             // 
             // lblLowBattThreshold
             // 
@@ -564,6 +592,9 @@ namespace BQ24153_6
             this.BattRegulationVoltageComboBox.Name = "BattRegulationVoltageComboBox";
             this.BattRegulationVoltageComboBox.Size = new System.Drawing.Size(100, 21);
             this.BattRegulationVoltageComboBox.TabIndex = 17;
+            this.BattRegulationVoltageComboBox.SelectedIndexChanged += new System.EventHandler(this.BattRegulationVoltageComboBox_SelectedIndexChanged);
+            this.BattRegulationVoltageComboBox.MouseEnter += new System.EventHandler(this.BattRegulationVoltageComboBox_MouseEnter);
+            this.BattRegulationVoltageComboBox.MouseLeave += new System.EventHandler(this.BattRegulationVoltageComboBox_MouseLeave);
             // 
             // lblBattRegulationVoltage
             // 
@@ -584,6 +615,8 @@ namespace BQ24153_6
             this.AutoResetEnable.Text = "Periodic Resets";
             this.AutoResetEnable.UseVisualStyleBackColor = true;
             this.AutoResetEnable.CheckedChanged += new System.EventHandler(this.AutoResetEnable_CheckedChanged);
+            this.AutoResetEnable.MouseEnter += new System.EventHandler(this.AutoResetEnable_MouseEnter);
+            this.AutoResetEnable.MouseLeave += new System.EventHandler(this.AutoResetEnable_MouseLeave);
             // 
             // ResetTimerNowButton
             // 
@@ -668,6 +701,9 @@ namespace BQ24153_6
             this.FaultStatus.Size = new System.Drawing.Size(195, 108);
             this.FaultStatus.TabIndex = 36;
             this.FaultStatus.Enter += new System.EventHandler(this.FaultStatus_Enter);
+            this.FaultStatus.SelectedIndexChanged += new System.EventHandler(this.FaultStatus_SelectedIndexChanged);
+            this.FaultStatus.MouseEnter += new System.EventHandler(this.FaultStatus_MouseEnter);
+            this.FaultStatus.MouseLeave += new System.EventHandler(this.FaultStatus_MouseLeave);
             // 
             // FaultReportingLabel
             // 
@@ -731,6 +767,20 @@ namespace BQ24153_6
             // 
             this.comboBoxMaximumBatteryRegulationVoltage.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.comboBoxMaximumBatteryRegulationVoltage.FormattingEnabled = true;
+            this.comboBoxMaximumBatteryRegulationVoltage.Items.AddRange(new object[] {
+            "4.20 V",
+            "4.22 V",
+            "4.24 V",
+            "4.26 V",
+            "4.28 V",
+            "4.30 V",
+            "4.32 V",
+            "4.34 V",
+            "4.36 V",
+            "4.38 V",
+            "4.40 V",
+            "4.42 V",
+            "4.44 V"});
             this.comboBoxMaximumBatteryRegulationVoltage.Location = new System.Drawing.Point(224, 212);
             this.comboBoxMaximumBatteryRegulationVoltage.Name = "comboBoxMaximumBatteryRegulationVoltage";
             this.comboBoxMaximumBatteryRegulationVoltage.Size = new System.Drawing.Size(100, 21);
@@ -752,6 +802,15 @@ namespace BQ24153_6
             // 
             this.comboBoxSpecialChargeVoltage.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.comboBoxSpecialChargeVoltage.FormattingEnabled = true;
+            this.comboBoxSpecialChargeVoltage.Items.AddRange(new object[] {
+            "4.20 V",
+            "4.28 V",
+            "4.36 V",
+            "4.44 V",
+            "4.52 V",
+            "4.60 V",
+            "4.68 V",
+            "4.76 V"});
             this.comboBoxSpecialChargeVoltage.Location = new System.Drawing.Point(224, 186);
             this.comboBoxSpecialChargeVoltage.Name = "comboBoxSpecialChargeVoltage";
             this.comboBoxSpecialChargeVoltage.Size = new System.Drawing.Size(100, 21);
@@ -852,6 +911,9 @@ namespace BQ24153_6
             this.PeriodicUpdates.TabIndex = 24;
             this.PeriodicUpdates.Text = "Periodic Reads";
             this.PeriodicUpdates.UseVisualStyleBackColor = true;
+            this.PeriodicUpdates.CheckedChanged += new System.EventHandler(this.PeriodicUpdates_CheckedChanged);
+            this.PeriodicUpdates.MouseEnter += new System.EventHandler(this.PeriodicUpdates_MouseEnter);
+            this.PeriodicUpdates.MouseLeave += new System.EventHandler(this.PeriodicUpdates_MouseLeave);
             // 
             // SampleStatusNowButton
             // 
@@ -885,6 +947,9 @@ namespace BQ24153_6
             this.RevertAll.TabIndex = 45;
             this.RevertAll.Text = "Revert All";
             this.RevertAll.UseVisualStyleBackColor = true;
+            this.RevertAll.Click += new System.EventHandler(this.RevertAll_Click);
+            this.RevertAll.MouseEnter += new System.EventHandler(this.RevertAll_MouseEnter);
+            this.RevertAll.MouseLeave += new System.EventHandler(this.General_MouseLeave);
             // 
             // StatausIndicationLabel
             // 
@@ -909,6 +974,9 @@ namespace BQ24153_6
             this.StatusListBox.Size = new System.Drawing.Size(120, 56);
             this.StatusListBox.TabIndex = 41;
             this.StatusListBox.Enter += new System.EventHandler(this.StatusListBox_Enter);
+            this.StatusListBox.SelectedIndexChanged += new System.EventHandler(this.StatusListBox_SelectedIndexChanged);
+            this.StatusListBox.MouseEnter += new System.EventHandler(this.StatusListBox_MouseEnter);
+            this.StatusListBox.MouseLeave += new System.EventHandler(this.StatusListBox_MouseLeave);
             // 
             // ReadAll
             // 
@@ -919,6 +987,9 @@ namespace BQ24153_6
             this.ReadAll.Text = "Read All";
             this.ReadAll.UseVisualStyleBackColor = true;
             this.ReadAll.Visible = false;
+            this.ReadAll.Click += new System.EventHandler(this.ReadAll_Click);
+            this.ReadAll.MouseEnter += new System.EventHandler(this.ReadAll_MouseEnter);
+            this.ReadAll.MouseLeave += new System.EventHandler(this.General_MouseLeave);
             // 
             // RevisionLabel
             // 
@@ -1171,6 +1242,8 @@ namespace BQ24153_6
             this.BoostLED.Name = "BoostLED";
             this.BoostLED.Size = new System.Drawing.Size(23, 23);
             this.BoostLED.TabIndex = 32;
+            this.BoostLED.MouseEnter += new System.EventHandler(this.BoostLED_MouseEnter);
+            this.BoostLED.MouseLeave += new System.EventHandler(this.BoostLED_MouseLeave);
             // 
             // ChargeLED
             // 
@@ -1183,6 +1256,8 @@ namespace BQ24153_6
             this.ChargeLED.Name = "ChargeLED";
             this.ChargeLED.Size = new System.Drawing.Size(23, 23);
             this.ChargeLED.TabIndex = 34;
+            this.ChargeLED.MouseEnter += new System.EventHandler(this.ChargeLED_MouseEnter);
+            this.ChargeLED.MouseLeave += new System.EventHandler(this.ChargeLED_MouseLeave);
             // 
             // label2
             // 
@@ -1376,6 +1451,33 @@ namespace BQ24153_6
             this.UserRegs.VerticalPadding = 6;
             this.UserRegs.WriteRequired = System.Drawing.Color.Red;
             this.UserRegs.WriteRequiredText = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))));
+            // 
+            // ResetTimer
+            // 
+            this.ResetTimer.Tick += new System.EventHandler(this.ResetTimer_Tick);
+            // 
+            // ResetPulse
+            // 
+            this.ResetPulse.Interval = 100;
+            this.ResetPulse.Tick += new System.EventHandler(this.ResetPulse_Tick);
+            // 
+            // StatusTimer
+            // 
+            this.StatusTimer.Tick += new System.EventHandler(this.StatusTimer_Tick);
+            // 
+            // StatusPulse
+            // 
+            this.StatusPulse.Interval = 100;
+            this.StatusPulse.Tick += new System.EventHandler(this.StatusPulse_Tick);
+            // 
+            // tmAutoUpdateTimer
+            // 
+            this.tmAutoUpdateTimer.Tick += new System.EventHandler(this.tmAutoUpdateTimer_Tick);
+            // 
+            // tmAutoUpdatePulse
+            // 
+            this.tmAutoUpdatePulse.Interval = 100;
+            this.tmAutoUpdatePulse.Tick += new System.EventHandler(this.tmAutoUpdatePulse_Tick);
             // 
             // BQ24153_6_8
             // 
