@@ -57,12 +57,12 @@ namespace BQ24153_6
         "Dig Test (0x0D)",
         "Dig Test (0x0E)",
         "Dig Test (0x0F)"};
-            this.DigTestRegs.Size = new System.Drawing.Size(420, 154);
+            this.DigTestRegs.Size = new System.Drawing.Size(420, 170);
             this.DigTestRegs.TabIndex = 0;
             // 
             // ReadAll
             // 
-            this.ReadAll.Location = new System.Drawing.Point(12, 170);
+            this.ReadAll.Location = new System.Drawing.Point(12, 188);
             this.ReadAll.Name = "ReadAll";
             this.ReadAll.Size = new System.Drawing.Size(75, 23);
             this.ReadAll.TabIndex = 1;
@@ -71,7 +71,7 @@ namespace BQ24153_6
             // 
             // RevertAll
             // 
-            this.RevertAll.Location = new System.Drawing.Point(93, 170);
+            this.RevertAll.Location = new System.Drawing.Point(93, 188);
             this.RevertAll.Name = "RevertAll";
             this.RevertAll.Size = new System.Drawing.Size(75, 23);
             this.RevertAll.TabIndex = 2;
@@ -80,7 +80,7 @@ namespace BQ24153_6
             // 
             // WriteAll
             // 
-            this.WriteAll.Location = new System.Drawing.Point(174, 170);
+            this.WriteAll.Location = new System.Drawing.Point(174, 188);
             this.WriteAll.Name = "WriteAll";
             this.WriteAll.Size = new System.Drawing.Size(75, 23);
             this.WriteAll.TabIndex = 3;
@@ -90,7 +90,7 @@ namespace BQ24153_6
             // DigTestCheckBox
             // 
             this.DigTestCheckBox.AutoSize = true;
-            this.DigTestCheckBox.Location = new System.Drawing.Point(270, 174);
+            this.DigTestCheckBox.Location = new System.Drawing.Point(270, 192);
             this.DigTestCheckBox.Name = "DigTestCheckBox";
             this.DigTestCheckBox.Size = new System.Drawing.Size(110, 17);
             this.DigTestCheckBox.TabIndex = 4;
@@ -100,7 +100,7 @@ namespace BQ24153_6
             // UseSoftTrimCheckBox
             // 
             this.UseSoftTrimCheckBox.AutoSize = true;
-            this.UseSoftTrimCheckBox.Location = new System.Drawing.Point(350, 174);
+            this.UseSoftTrimCheckBox.Location = new System.Drawing.Point(350, 192);
             this.UseSoftTrimCheckBox.Name = "UseSoftTrimCheckBox";
             this.UseSoftTrimCheckBox.Size = new System.Drawing.Size(110, 17);
             this.UseSoftTrimCheckBox.TabIndex = 5;
@@ -115,7 +115,7 @@ namespace BQ24153_6
             this.groupBox1.Controls.Add(this.ValidCheckBox);
             this.groupBox1.Controls.Add(this.EnClkCheckBox);
             this.groupBox1.Controls.Add(this.SignalInCheckBox);
-            this.groupBox1.Location = new System.Drawing.Point(12, 200);
+            this.groupBox1.Location = new System.Drawing.Point(12, 218);
             this.groupBox1.Name = "groupBox1";
             this.groupBox1.Size = new System.Drawing.Size(420, 70);
             this.groupBox1.TabIndex = 6;
@@ -187,7 +187,7 @@ namespace BQ24153_6
             this.BistRegs.DisplayRegValues = true;
             this.BistRegs.EnableReadButtons = true;
             this.BistRegs.EnableWriteButtons = true;
-            this.BistRegs.Location = new System.Drawing.Point(12, 282);
+            this.BistRegs.Location = new System.Drawing.Point(12, 300);
             this.BistRegs.Name = "BistRegs";
             this.BistRegs.RegCount = 8;
             this.BistRegs.RegNames = new string[] {
@@ -199,12 +199,12 @@ namespace BQ24153_6
         "BIST (0x15)",
         "BIST (0x16)",
         "BIST (0x17)"};
-            this.BistRegs.Size = new System.Drawing.Size(420, 176);
+            this.BistRegs.Size = new System.Drawing.Size(420, 194);
             this.BistRegs.TabIndex = 13;
             // 
             // BistReadAll
             // 
-            this.BistReadAll.Location = new System.Drawing.Point(12, 462);
+            this.BistReadAll.Location = new System.Drawing.Point(12, 500);
             this.BistReadAll.Name = "BistReadAll";
             this.BistReadAll.Size = new System.Drawing.Size(75, 23);
             this.BistReadAll.TabIndex = 14;
@@ -213,7 +213,7 @@ namespace BQ24153_6
             // 
             // BistRevertAll
             // 
-            this.BistRevertAll.Location = new System.Drawing.Point(93, 462);
+            this.BistRevertAll.Location = new System.Drawing.Point(93, 500);
             this.BistRevertAll.Name = "BistRevertAll";
             this.BistRevertAll.Size = new System.Drawing.Size(75, 23);
             this.BistRevertAll.TabIndex = 15;
@@ -222,7 +222,7 @@ namespace BQ24153_6
             // 
             // BistWriteAll
             // 
-            this.BistWriteAll.Location = new System.Drawing.Point(174, 462);
+            this.BistWriteAll.Location = new System.Drawing.Point(174, 500);
             this.BistWriteAll.Name = "BistWriteAll";
             this.BistWriteAll.Size = new System.Drawing.Size(75, 23);
             this.BistWriteAll.TabIndex = 16;
@@ -233,7 +233,7 @@ namespace BQ24153_6
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(444, 496);
+            this.ClientSize = new System.Drawing.Size(444, 534);
             this.Controls.Add(this.BistWriteAll);
             this.Controls.Add(this.BistRevertAll);
             this.Controls.Add(this.BistReadAll);

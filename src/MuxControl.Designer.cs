@@ -46,12 +46,12 @@ namespace BQ24153_6
         "Mux Control (0x15)",
         "Mux Control (0x16)",
         "Mux Control (0x17)"};
-            this.MuxControlRegs.Size = new System.Drawing.Size(420, 176);
+            this.MuxControlRegs.Size = new System.Drawing.Size(420, 194);
             this.MuxControlRegs.TabIndex = 0;
             // 
             // ReadAll
             // 
-            this.ReadAll.Location = new System.Drawing.Point(12, 192);
+            this.ReadAll.Location = new System.Drawing.Point(12, 212);
             this.ReadAll.Name = "ReadAll";
             this.ReadAll.Size = new System.Drawing.Size(75, 23);
             this.ReadAll.TabIndex = 1;
@@ -60,7 +60,7 @@ namespace BQ24153_6
             // 
             // RevertAll
             // 
-            this.RevertAll.Location = new System.Drawing.Point(93, 192);
+            this.RevertAll.Location = new System.Drawing.Point(93, 212);
             this.RevertAll.Name = "RevertAll";
             this.RevertAll.Size = new System.Drawing.Size(75, 23);
             this.RevertAll.TabIndex = 2;
@@ -69,7 +69,7 @@ namespace BQ24153_6
             // 
             // WriteAll
             // 
-            this.WriteAll.Location = new System.Drawing.Point(174, 192);
+            this.WriteAll.Location = new System.Drawing.Point(174, 212);
             this.WriteAll.Name = "WriteAll";
             this.WriteAll.Size = new System.Drawing.Size(75, 23);
             this.WriteAll.TabIndex = 3;
@@ -79,7 +79,7 @@ namespace BQ24153_6
             // DigTestCheckBox
             // 
             this.DigTestCheckBox.AutoSize = true;
-            this.DigTestCheckBox.Location = new System.Drawing.Point(12, 226);
+            this.DigTestCheckBox.Location = new System.Drawing.Point(12, 246);
             this.DigTestCheckBox.Name = "DigTestCheckBox";
             this.DigTestCheckBox.Size = new System.Drawing.Size(110, 17);
             this.DigTestCheckBox.TabIndex = 4;
@@ -89,7 +89,7 @@ namespace BQ24153_6
             // UseSoftTrimCheckBox
             // 
             this.UseSoftTrimCheckBox.AutoSize = true;
-            this.UseSoftTrimCheckBox.Location = new System.Drawing.Point(120, 226);
+            this.UseSoftTrimCheckBox.Location = new System.Drawing.Point(120, 246);
             this.UseSoftTrimCheckBox.Name = "UseSoftTrimCheckBox";
             this.UseSoftTrimCheckBox.Size = new System.Drawing.Size(110, 17);
             this.UseSoftTrimCheckBox.TabIndex = 5;
@@ -100,7 +100,7 @@ namespace BQ24153_6
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(444, 254);
+            this.ClientSize = new System.Drawing.Size(444, 274);
             this.Controls.Add(this.UseSoftTrimCheckBox);
             this.Controls.Add(this.DigTestCheckBox);
             this.Controls.Add(this.WriteAll);

@@ -158,19 +158,13 @@ namespace BQ24153_6
             // 
             // BoostOCPLED
             // 
-            this.BoostOCPLED.BezelColor = System.Drawing.Color.Black;
-            this.BoostOCPLED.HighLightColor = System.Drawing.Color.WhiteSmoke;
-            this.BoostOCPLED.LedColorOff = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(96)))), ((int)(((byte)(0)))));
-            this.BoostOCPLED.LEDColorOn = System.Drawing.Color.Lime;
             this.BoostOCPLED.Location = new System.Drawing.Point(584, 12);
-            this.BoostOCPLED.Mode = LEDControl.LEDControl.ItemModes.Off;
             this.BoostOCPLED.Name = "BoostOCPLED";
             this.BoostOCPLED.Size = new System.Drawing.Size(23, 23);
             this.BoostOCPLED.TabIndex = 0;
             // 
             // BoostOCPLabel
             // 
-            this.BoostOCPLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 6.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.BoostOCPLabel.Location = new System.Drawing.Point(558, 36);
             this.BoostOCPLabel.Name = "BoostOCPLabel";
             this.BoostOCPLabel.Size = new System.Drawing.Size(76, 14);
@@ -180,19 +174,13 @@ namespace BQ24153_6
             // 
             // DPMActiveLED
             // 
-            this.DPMActiveLED.BezelColor = System.Drawing.Color.Black;
-            this.DPMActiveLED.HighLightColor = System.Drawing.Color.WhiteSmoke;
-            this.DPMActiveLED.LedColorOff = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(96)))), ((int)(((byte)(0)))));
-            this.DPMActiveLED.LEDColorOn = System.Drawing.Color.Lime;
             this.DPMActiveLED.Location = new System.Drawing.Point(506, 12);
-            this.DPMActiveLED.Mode = LEDControl.LEDControl.ItemModes.Off;
             this.DPMActiveLED.Name = "DPMActiveLED";
             this.DPMActiveLED.Size = new System.Drawing.Size(23, 23);
             this.DPMActiveLED.TabIndex = 2;
             // 
             // DPMActiveLabel
             // 
-            this.DPMActiveLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 6.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.DPMActiveLabel.Location = new System.Drawing.Point(480, 36);
             this.DPMActiveLabel.Name = "DPMActiveLabel";
             this.DPMActiveLabel.Size = new System.Drawing.Size(76, 14);
@@ -202,19 +190,13 @@ namespace BQ24153_6
             // 
             // CmpBSTOCPLED
             // 
-            this.CmpBSTOCPLED.BezelColor = System.Drawing.Color.Black;
-            this.CmpBSTOCPLED.HighLightColor = System.Drawing.Color.WhiteSmoke;
-            this.CmpBSTOCPLED.LedColorOff = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(96)))), ((int)(((byte)(0)))));
-            this.CmpBSTOCPLED.LEDColorOn = System.Drawing.Color.Lime;
             this.CmpBSTOCPLED.Location = new System.Drawing.Point(428, 12);
-            this.CmpBSTOCPLED.Mode = LEDControl.LEDControl.ItemModes.Off;
             this.CmpBSTOCPLED.Name = "CmpBSTOCPLED";
             this.CmpBSTOCPLED.Size = new System.Drawing.Size(23, 23);
             this.CmpBSTOCPLED.TabIndex = 4;
             // 
             // CmpBSTOCPLabel
             // 
-            this.CmpBSTOCPLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 6.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.CmpBSTOCPLabel.Location = new System.Drawing.Point(402, 36);
             this.CmpBSTOCPLabel.Name = "CmpBSTOCPLabel";
             this.CmpBSTOCPLabel.Size = new System.Drawing.Size(76, 14);
@@ -224,19 +206,13 @@ namespace BQ24153_6
             // 
             // CmpBatShortLED
             // 
-            this.CmpBatShortLED.BezelColor = System.Drawing.Color.Black;
-            this.CmpBatShortLED.HighLightColor = System.Drawing.Color.WhiteSmoke;
-            this.CmpBatShortLED.LedColorOff = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(96)))), ((int)(((byte)(0)))));
-            this.CmpBatShortLED.LEDColorOn = System.Drawing.Color.Lime;
             this.CmpBatShortLED.Location = new System.Drawing.Point(350, 12);
-            this.CmpBatShortLED.Mode = LEDControl.LEDControl.ItemModes.Off;
             this.CmpBatShortLED.Name = "CmpBatShortLED";
             this.CmpBatShortLED.Size = new System.Drawing.Size(23, 23);
             this.CmpBatShortLED.TabIndex = 6;
             // 
             // CmpBatShortLabel
             // 
-            this.CmpBatShortLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 6.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.CmpBatShortLabel.Location = new System.Drawing.Point(324, 36);
             this.CmpBatShortLabel.Name = "CmpBatShortLabel";
             this.CmpBatShortLabel.Size = new System.Drawing.Size(76, 14);
@@ -246,19 +222,13 @@ namespace BQ24153_6
             // 
             // CmpChOVBatOVLED
             // 
-            this.CmpChOVBatOVLED.BezelColor = System.Drawing.Color.Black;
-            this.CmpChOVBatOVLED.HighLightColor = System.Drawing.Color.WhiteSmoke;
-            this.CmpChOVBatOVLED.LedColorOff = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(96)))), ((int)(((byte)(0)))));
-            this.CmpChOVBatOVLED.LEDColorOn = System.Drawing.Color.Lime;
             this.CmpChOVBatOVLED.Location = new System.Drawing.Point(272, 12);
-            this.CmpChOVBatOVLED.Mode = LEDControl.LEDControl.ItemModes.Off;
             this.CmpChOVBatOVLED.Name = "CmpChOVBatOVLED";
             this.CmpChOVBatOVLED.Size = new System.Drawing.Size(23, 23);
             this.CmpChOVBatOVLED.TabIndex = 8;
             // 
             // CmpChOVBatOVLabel
             // 
-            this.CmpChOVBatOVLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 6.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.CmpChOVBatOVLabel.Location = new System.Drawing.Point(246, 36);
             this.CmpChOVBatOVLabel.Name = "CmpChOVBatOVLabel";
             this.CmpChOVBatOVLabel.Size = new System.Drawing.Size(76, 14);
@@ -268,19 +238,13 @@ namespace BQ24153_6
             // 
             // CmpBTSTRefLED
             // 
-            this.CmpBTSTRefLED.BezelColor = System.Drawing.Color.Black;
-            this.CmpBTSTRefLED.HighLightColor = System.Drawing.Color.WhiteSmoke;
-            this.CmpBTSTRefLED.LedColorOff = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(96)))), ((int)(((byte)(0)))));
-            this.CmpBTSTRefLED.LEDColorOn = System.Drawing.Color.Lime;
             this.CmpBTSTRefLED.Location = new System.Drawing.Point(194, 12);
-            this.CmpBTSTRefLED.Mode = LEDControl.LEDControl.ItemModes.Off;
             this.CmpBTSTRefLED.Name = "CmpBTSTRefLED";
             this.CmpBTSTRefLED.Size = new System.Drawing.Size(23, 23);
             this.CmpBTSTRefLED.TabIndex = 10;
             // 
             // CmpBTSTRefLabel
             // 
-            this.CmpBTSTRefLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 6.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.CmpBTSTRefLabel.Location = new System.Drawing.Point(168, 36);
             this.CmpBTSTRefLabel.Name = "CmpBTSTRefLabel";
             this.CmpBTSTRefLabel.Size = new System.Drawing.Size(76, 14);
@@ -290,19 +254,13 @@ namespace BQ24153_6
             // 
             // CmpBusUVLOBLED
             // 
-            this.CmpBusUVLOBLED.BezelColor = System.Drawing.Color.Black;
-            this.CmpBusUVLOBLED.HighLightColor = System.Drawing.Color.WhiteSmoke;
-            this.CmpBusUVLOBLED.LedColorOff = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(96)))), ((int)(((byte)(0)))));
-            this.CmpBusUVLOBLED.LEDColorOn = System.Drawing.Color.Lime;
             this.CmpBusUVLOBLED.Location = new System.Drawing.Point(116, 12);
-            this.CmpBusUVLOBLED.Mode = LEDControl.LEDControl.ItemModes.Off;
             this.CmpBusUVLOBLED.Name = "CmpBusUVLOBLED";
             this.CmpBusUVLOBLED.Size = new System.Drawing.Size(23, 23);
             this.CmpBusUVLOBLED.TabIndex = 12;
             // 
             // CmpBusUVLOBLabel
             // 
-            this.CmpBusUVLOBLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 6.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.CmpBusUVLOBLabel.Location = new System.Drawing.Point(90, 36);
             this.CmpBusUVLOBLabel.Name = "CmpBusUVLOBLabel";
             this.CmpBusUVLOBLabel.Size = new System.Drawing.Size(76, 14);
@@ -312,19 +270,13 @@ namespace BQ24153_6
             // 
             // CmpBusOVBSTOVLED
             // 
-            this.CmpBusOVBSTOVLED.BezelColor = System.Drawing.Color.Black;
-            this.CmpBusOVBSTOVLED.HighLightColor = System.Drawing.Color.WhiteSmoke;
-            this.CmpBusOVBSTOVLED.LedColorOff = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(96)))), ((int)(((byte)(0)))));
-            this.CmpBusOVBSTOVLED.LEDColorOn = System.Drawing.Color.Lime;
             this.CmpBusOVBSTOVLED.Location = new System.Drawing.Point(38, 12);
-            this.CmpBusOVBSTOVLED.Mode = LEDControl.LEDControl.ItemModes.Off;
             this.CmpBusOVBSTOVLED.Name = "CmpBusOVBSTOVLED";
             this.CmpBusOVBSTOVLED.Size = new System.Drawing.Size(23, 23);
             this.CmpBusOVBSTOVLED.TabIndex = 14;
             // 
             // CmpBusOVBSTOVLabel
             // 
-            this.CmpBusOVBSTOVLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 6.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.CmpBusOVBSTOVLabel.Location = new System.Drawing.Point(12, 36);
             this.CmpBusOVBSTOVLabel.Name = "CmpBusOVBSTOVLabel";
             this.CmpBusOVBSTOVLabel.Size = new System.Drawing.Size(76, 14);
@@ -334,19 +286,13 @@ namespace BQ24153_6
             // 
             // CmpSleepLED
             // 
-            this.CmpSleepLED.BezelColor = System.Drawing.Color.Black;
-            this.CmpSleepLED.HighLightColor = System.Drawing.Color.WhiteSmoke;
-            this.CmpSleepLED.LedColorOff = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(96)))), ((int)(((byte)(0)))));
-            this.CmpSleepLED.LEDColorOn = System.Drawing.Color.Lime;
             this.CmpSleepLED.Location = new System.Drawing.Point(584, 56);
-            this.CmpSleepLED.Mode = LEDControl.LEDControl.ItemModes.Off;
             this.CmpSleepLED.Name = "CmpSleepLED";
             this.CmpSleepLED.Size = new System.Drawing.Size(23, 23);
             this.CmpSleepLED.TabIndex = 16;
             // 
             // CmpSleepLabel
             // 
-            this.CmpSleepLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 6.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.CmpSleepLabel.Location = new System.Drawing.Point(558, 80);
             this.CmpSleepLabel.Name = "CmpSleepLabel";
             this.CmpSleepLabel.Size = new System.Drawing.Size(76, 14);
@@ -356,19 +302,13 @@ namespace BQ24153_6
             // 
             // CmpReChLED
             // 
-            this.CmpReChLED.BezelColor = System.Drawing.Color.Black;
-            this.CmpReChLED.HighLightColor = System.Drawing.Color.WhiteSmoke;
-            this.CmpReChLED.LedColorOff = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(96)))), ((int)(((byte)(0)))));
-            this.CmpReChLED.LEDColorOn = System.Drawing.Color.Lime;
             this.CmpReChLED.Location = new System.Drawing.Point(506, 56);
-            this.CmpReChLED.Mode = LEDControl.LEDControl.ItemModes.Off;
             this.CmpReChLED.Name = "CmpReChLED";
             this.CmpReChLED.Size = new System.Drawing.Size(23, 23);
             this.CmpReChLED.TabIndex = 18;
             // 
             // CmpReChLabel
             // 
-            this.CmpReChLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 6.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.CmpReChLabel.Location = new System.Drawing.Point(480, 80);
             this.CmpReChLabel.Name = "CmpReChLabel";
             this.CmpReChLabel.Size = new System.Drawing.Size(76, 14);
@@ -378,19 +318,13 @@ namespace BQ24153_6
             // 
             // CmpPWMLED
             // 
-            this.CmpPWMLED.BezelColor = System.Drawing.Color.Black;
-            this.CmpPWMLED.HighLightColor = System.Drawing.Color.WhiteSmoke;
-            this.CmpPWMLED.LedColorOff = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(96)))), ((int)(((byte)(0)))));
-            this.CmpPWMLED.LEDColorOn = System.Drawing.Color.Lime;
             this.CmpPWMLED.Location = new System.Drawing.Point(428, 56);
-            this.CmpPWMLED.Mode = LEDControl.LEDControl.ItemModes.Off;
             this.CmpPWMLED.Name = "CmpPWMLED";
             this.CmpPWMLED.Size = new System.Drawing.Size(23, 23);
             this.CmpPWMLED.TabIndex = 20;
             // 
             // CmpPWMLabel
             // 
-            this.CmpPWMLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 6.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.CmpPWMLabel.Location = new System.Drawing.Point(402, 80);
             this.CmpPWMLabel.Name = "CmpPWMLabel";
             this.CmpPWMLabel.Size = new System.Drawing.Size(76, 14);
@@ -400,19 +334,13 @@ namespace BQ24153_6
             // 
             // CmpPoorSrcLED
             // 
-            this.CmpPoorSrcLED.BezelColor = System.Drawing.Color.Black;
-            this.CmpPoorSrcLED.HighLightColor = System.Drawing.Color.WhiteSmoke;
-            this.CmpPoorSrcLED.LedColorOff = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(96)))), ((int)(((byte)(0)))));
-            this.CmpPoorSrcLED.LEDColorOn = System.Drawing.Color.Lime;
             this.CmpPoorSrcLED.Location = new System.Drawing.Point(350, 56);
-            this.CmpPoorSrcLED.Mode = LEDControl.LEDControl.ItemModes.Off;
             this.CmpPoorSrcLED.Name = "CmpPoorSrcLED";
             this.CmpPoorSrcLED.Size = new System.Drawing.Size(23, 23);
             this.CmpPoorSrcLED.TabIndex = 22;
             // 
             // CmpPoorSrcLabel
             // 
-            this.CmpPoorSrcLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 6.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.CmpPoorSrcLabel.Location = new System.Drawing.Point(324, 80);
             this.CmpPoorSrcLabel.Name = "CmpPoorSrcLabel";
             this.CmpPoorSrcLabel.Size = new System.Drawing.Size(76, 14);
@@ -422,19 +350,13 @@ namespace BQ24153_6
             // 
             // CmpPFMLED
             // 
-            this.CmpPFMLED.BezelColor = System.Drawing.Color.Black;
-            this.CmpPFMLED.HighLightColor = System.Drawing.Color.WhiteSmoke;
-            this.CmpPFMLED.LedColorOff = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(96)))), ((int)(((byte)(0)))));
-            this.CmpPFMLED.LEDColorOn = System.Drawing.Color.Lime;
             this.CmpPFMLED.Location = new System.Drawing.Point(272, 56);
-            this.CmpPFMLED.Mode = LEDControl.LEDControl.ItemModes.Off;
             this.CmpPFMLED.Name = "CmpPFMLED";
             this.CmpPFMLED.Size = new System.Drawing.Size(23, 23);
             this.CmpPFMLED.TabIndex = 24;
             // 
             // CmpPFMLabel
             // 
-            this.CmpPFMLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 6.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.CmpPFMLabel.Location = new System.Drawing.Point(246, 80);
             this.CmpPFMLabel.Name = "CmpPFMLabel";
             this.CmpPFMLabel.Size = new System.Drawing.Size(76, 14);
@@ -444,19 +366,13 @@ namespace BQ24153_6
             // 
             // CmpLowVBatMinLED
             // 
-            this.CmpLowVBatMinLED.BezelColor = System.Drawing.Color.Black;
-            this.CmpLowVBatMinLED.HighLightColor = System.Drawing.Color.WhiteSmoke;
-            this.CmpLowVBatMinLED.LedColorOff = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(96)))), ((int)(((byte)(0)))));
-            this.CmpLowVBatMinLED.LEDColorOn = System.Drawing.Color.Lime;
             this.CmpLowVBatMinLED.Location = new System.Drawing.Point(194, 56);
-            this.CmpLowVBatMinLED.Mode = LEDControl.LEDControl.ItemModes.Off;
             this.CmpLowVBatMinLED.Name = "CmpLowVBatMinLED";
             this.CmpLowVBatMinLED.Size = new System.Drawing.Size(23, 23);
             this.CmpLowVBatMinLED.TabIndex = 26;
             // 
             // CmpLowVBatMinLabel
             // 
-            this.CmpLowVBatMinLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 6.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.CmpLowVBatMinLabel.Location = new System.Drawing.Point(168, 80);
             this.CmpLowVBatMinLabel.Name = "CmpLowVBatMinLabel";
             this.CmpLowVBatMinLabel.Size = new System.Drawing.Size(76, 14);
@@ -466,19 +382,13 @@ namespace BQ24153_6
             // 
             // CmpLSILimLED
             // 
-            this.CmpLSILimLED.BezelColor = System.Drawing.Color.Black;
-            this.CmpLSILimLED.HighLightColor = System.Drawing.Color.WhiteSmoke;
-            this.CmpLSILimLED.LedColorOff = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(96)))), ((int)(((byte)(0)))));
-            this.CmpLSILimLED.LEDColorOn = System.Drawing.Color.Lime;
             this.CmpLSILimLED.Location = new System.Drawing.Point(116, 56);
-            this.CmpLSILimLED.Mode = LEDControl.LEDControl.ItemModes.Off;
             this.CmpLSILimLED.Name = "CmpLSILimLED";
             this.CmpLSILimLED.Size = new System.Drawing.Size(23, 23);
             this.CmpLSILimLED.TabIndex = 28;
             // 
             // CmpLSILimLabel
             // 
-            this.CmpLSILimLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 6.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.CmpLSILimLabel.Location = new System.Drawing.Point(90, 80);
             this.CmpLSILimLabel.Name = "CmpLSILimLabel";
             this.CmpLSILimLabel.Size = new System.Drawing.Size(76, 14);
@@ -488,19 +398,13 @@ namespace BQ24153_6
             // 
             // CmpHSILimLED
             // 
-            this.CmpHSILimLED.BezelColor = System.Drawing.Color.Black;
-            this.CmpHSILimLED.HighLightColor = System.Drawing.Color.WhiteSmoke;
-            this.CmpHSILimLED.LedColorOff = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(96)))), ((int)(((byte)(0)))));
-            this.CmpHSILimLED.LEDColorOn = System.Drawing.Color.Lime;
             this.CmpHSILimLED.Location = new System.Drawing.Point(38, 56);
-            this.CmpHSILimLED.Mode = LEDControl.LEDControl.ItemModes.Off;
             this.CmpHSILimLED.Name = "CmpHSILimLED";
             this.CmpHSILimLED.Size = new System.Drawing.Size(23, 23);
             this.CmpHSILimLED.TabIndex = 30;
             // 
             // CmpHSILimLabel
             // 
-            this.CmpHSILimLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 6.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.CmpHSILimLabel.Location = new System.Drawing.Point(12, 80);
             this.CmpHSILimLabel.Name = "CmpHSILimLabel";
             this.CmpHSILimLabel.Size = new System.Drawing.Size(76, 14);
@@ -510,19 +414,13 @@ namespace BQ24153_6
             // 
             // CmpTermLED
             // 
-            this.CmpTermLED.BezelColor = System.Drawing.Color.Black;
-            this.CmpTermLED.HighLightColor = System.Drawing.Color.WhiteSmoke;
-            this.CmpTermLED.LedColorOff = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(96)))), ((int)(((byte)(0)))));
-            this.CmpTermLED.LEDColorOn = System.Drawing.Color.Lime;
             this.CmpTermLED.Location = new System.Drawing.Point(584, 100);
-            this.CmpTermLED.Mode = LEDControl.LEDControl.ItemModes.Off;
             this.CmpTermLED.Name = "CmpTermLED";
             this.CmpTermLED.Size = new System.Drawing.Size(23, 23);
             this.CmpTermLED.TabIndex = 32;
             // 
             // CmpTermLabel
             // 
-            this.CmpTermLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 6.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.CmpTermLabel.Location = new System.Drawing.Point(558, 124);
             this.CmpTermLabel.Name = "CmpTermLabel";
             this.CmpTermLabel.Size = new System.Drawing.Size(76, 14);
@@ -532,19 +430,13 @@ namespace BQ24153_6
             // 
             // CmpReChValLED
             // 
-            this.CmpReChValLED.BezelColor = System.Drawing.Color.Black;
-            this.CmpReChValLED.HighLightColor = System.Drawing.Color.WhiteSmoke;
-            this.CmpReChValLED.LedColorOff = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(96)))), ((int)(((byte)(0)))));
-            this.CmpReChValLED.LEDColorOn = System.Drawing.Color.Lime;
             this.CmpReChValLED.Location = new System.Drawing.Point(506, 100);
-            this.CmpReChValLED.Mode = LEDControl.LEDControl.ItemModes.Off;
             this.CmpReChValLED.Name = "CmpReChValLED";
             this.CmpReChValLED.Size = new System.Drawing.Size(23, 23);
             this.CmpReChValLED.TabIndex = 34;
             // 
             // CmpReChValLabel
             // 
-            this.CmpReChValLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 6.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.CmpReChValLabel.Location = new System.Drawing.Point(480, 124);
             this.CmpReChValLabel.Name = "CmpReChValLabel";
             this.CmpReChValLabel.Size = new System.Drawing.Size(76, 14);
@@ -554,19 +446,13 @@ namespace BQ24153_6
             // 
             // CmpPoorSrcValLED
             // 
-            this.CmpPoorSrcValLED.BezelColor = System.Drawing.Color.Black;
-            this.CmpPoorSrcValLED.HighLightColor = System.Drawing.Color.WhiteSmoke;
-            this.CmpPoorSrcValLED.LedColorOff = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(96)))), ((int)(((byte)(0)))));
-            this.CmpPoorSrcValLED.LEDColorOn = System.Drawing.Color.Lime;
             this.CmpPoorSrcValLED.Location = new System.Drawing.Point(428, 100);
-            this.CmpPoorSrcValLED.Mode = LEDControl.LEDControl.ItemModes.Off;
             this.CmpPoorSrcValLED.Name = "CmpPoorSrcValLED";
             this.CmpPoorSrcValLED.Size = new System.Drawing.Size(23, 23);
             this.CmpPoorSrcValLED.TabIndex = 36;
             // 
             // CmpPoorSrcValLabel
             // 
-            this.CmpPoorSrcValLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 6.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.CmpPoorSrcValLabel.Location = new System.Drawing.Point(402, 124);
             this.CmpPoorSrcValLabel.Name = "CmpPoorSrcValLabel";
             this.CmpPoorSrcValLabel.Size = new System.Drawing.Size(76, 14);
@@ -576,19 +462,13 @@ namespace BQ24153_6
             // 
             // CmpChOVBatOVValLED
             // 
-            this.CmpChOVBatOVValLED.BezelColor = System.Drawing.Color.Black;
-            this.CmpChOVBatOVValLED.HighLightColor = System.Drawing.Color.WhiteSmoke;
-            this.CmpChOVBatOVValLED.LedColorOff = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(96)))), ((int)(((byte)(0)))));
-            this.CmpChOVBatOVValLED.LEDColorOn = System.Drawing.Color.Lime;
             this.CmpChOVBatOVValLED.Location = new System.Drawing.Point(350, 100);
-            this.CmpChOVBatOVValLED.Mode = LEDControl.LEDControl.ItemModes.Off;
             this.CmpChOVBatOVValLED.Name = "CmpChOVBatOVValLED";
             this.CmpChOVBatOVValLED.Size = new System.Drawing.Size(23, 23);
             this.CmpChOVBatOVValLED.TabIndex = 38;
             // 
             // CmpChOVBatOVValLabel
             // 
-            this.CmpChOVBatOVValLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 6.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.CmpChOVBatOVValLabel.Location = new System.Drawing.Point(324, 124);
             this.CmpChOVBatOVValLabel.Name = "CmpChOVBatOVValLabel";
             this.CmpChOVBatOVValLabel.Size = new System.Drawing.Size(76, 14);
@@ -598,19 +478,13 @@ namespace BQ24153_6
             // 
             // CmpBusOVBSTOVValLED
             // 
-            this.CmpBusOVBSTOVValLED.BezelColor = System.Drawing.Color.Black;
-            this.CmpBusOVBSTOVValLED.HighLightColor = System.Drawing.Color.WhiteSmoke;
-            this.CmpBusOVBSTOVValLED.LedColorOff = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(96)))), ((int)(((byte)(0)))));
-            this.CmpBusOVBSTOVValLED.LEDColorOn = System.Drawing.Color.Lime;
             this.CmpBusOVBSTOVValLED.Location = new System.Drawing.Point(272, 100);
-            this.CmpBusOVBSTOVValLED.Mode = LEDControl.LEDControl.ItemModes.Off;
             this.CmpBusOVBSTOVValLED.Name = "CmpBusOVBSTOVValLED";
             this.CmpBusOVBSTOVValLED.Size = new System.Drawing.Size(23, 23);
             this.CmpBusOVBSTOVValLED.TabIndex = 40;
             // 
             // CmpBusOVBSTOVValLabel
             // 
-            this.CmpBusOVBSTOVValLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 6.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.CmpBusOVBSTOVValLabel.Location = new System.Drawing.Point(246, 124);
             this.CmpBusOVBSTOVValLabel.Name = "CmpBusOVBSTOVValLabel";
             this.CmpBusOVBSTOVValLabel.Size = new System.Drawing.Size(76, 14);
@@ -620,19 +494,13 @@ namespace BQ24153_6
             // 
             // SinkGoLED
             // 
-            this.SinkGoLED.BezelColor = System.Drawing.Color.Black;
-            this.SinkGoLED.HighLightColor = System.Drawing.Color.WhiteSmoke;
-            this.SinkGoLED.LedColorOff = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(96)))), ((int)(((byte)(0)))));
-            this.SinkGoLED.LEDColorOn = System.Drawing.Color.Lime;
             this.SinkGoLED.Location = new System.Drawing.Point(194, 100);
-            this.SinkGoLED.Mode = LEDControl.LEDControl.ItemModes.Off;
             this.SinkGoLED.Name = "SinkGoLED";
             this.SinkGoLED.Size = new System.Drawing.Size(23, 23);
             this.SinkGoLED.TabIndex = 42;
             // 
             // SinkGoLabel
             // 
-            this.SinkGoLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 6.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.SinkGoLabel.Location = new System.Drawing.Point(168, 124);
             this.SinkGoLabel.Name = "SinkGoLabel";
             this.SinkGoLabel.Size = new System.Drawing.Size(76, 14);
@@ -642,19 +510,13 @@ namespace BQ24153_6
             // 
             // EnPWMConfigLED
             // 
-            this.EnPWMConfigLED.BezelColor = System.Drawing.Color.Black;
-            this.EnPWMConfigLED.HighLightColor = System.Drawing.Color.WhiteSmoke;
-            this.EnPWMConfigLED.LedColorOff = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(96)))), ((int)(((byte)(0)))));
-            this.EnPWMConfigLED.LEDColorOn = System.Drawing.Color.Lime;
             this.EnPWMConfigLED.Location = new System.Drawing.Point(116, 100);
-            this.EnPWMConfigLED.Mode = LEDControl.LEDControl.ItemModes.Off;
             this.EnPWMConfigLED.Name = "EnPWMConfigLED";
             this.EnPWMConfigLED.Size = new System.Drawing.Size(23, 23);
             this.EnPWMConfigLED.TabIndex = 44;
             // 
             // EnPWMConfigLabel
             // 
-            this.EnPWMConfigLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 6.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.EnPWMConfigLabel.Location = new System.Drawing.Point(90, 124);
             this.EnPWMConfigLabel.Name = "EnPWMConfigLabel";
             this.EnPWMConfigLabel.Size = new System.Drawing.Size(76, 14);
@@ -664,19 +526,13 @@ namespace BQ24153_6
             // 
             // EnPWMLED
             // 
-            this.EnPWMLED.BezelColor = System.Drawing.Color.Black;
-            this.EnPWMLED.HighLightColor = System.Drawing.Color.WhiteSmoke;
-            this.EnPWMLED.LedColorOff = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(96)))), ((int)(((byte)(0)))));
-            this.EnPWMLED.LEDColorOn = System.Drawing.Color.Lime;
             this.EnPWMLED.Location = new System.Drawing.Point(38, 100);
-            this.EnPWMLED.Mode = LEDControl.LEDControl.ItemModes.Off;
             this.EnPWMLED.Name = "EnPWMLED";
             this.EnPWMLED.Size = new System.Drawing.Size(23, 23);
             this.EnPWMLED.TabIndex = 46;
             // 
             // EnPWMLabel
             // 
-            this.EnPWMLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 6.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.EnPWMLabel.Location = new System.Drawing.Point(12, 124);
             this.EnPWMLabel.Name = "EnPWMLabel";
             this.EnPWMLabel.Size = new System.Drawing.Size(76, 14);
@@ -686,19 +542,13 @@ namespace BQ24153_6
             // 
             // EnSleepCmpLED
             // 
-            this.EnSleepCmpLED.BezelColor = System.Drawing.Color.Black;
-            this.EnSleepCmpLED.HighLightColor = System.Drawing.Color.WhiteSmoke;
-            this.EnSleepCmpLED.LedColorOff = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(96)))), ((int)(((byte)(0)))));
-            this.EnSleepCmpLED.LEDColorOn = System.Drawing.Color.Lime;
             this.EnSleepCmpLED.Location = new System.Drawing.Point(584, 144);
-            this.EnSleepCmpLED.Mode = LEDControl.LEDControl.ItemModes.Off;
             this.EnSleepCmpLED.Name = "EnSleepCmpLED";
             this.EnSleepCmpLED.Size = new System.Drawing.Size(23, 23);
             this.EnSleepCmpLED.TabIndex = 48;
             // 
             // EnSleepCmpLabel
             // 
-            this.EnSleepCmpLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 6.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.EnSleepCmpLabel.Location = new System.Drawing.Point(558, 168);
             this.EnSleepCmpLabel.Name = "EnSleepCmpLabel";
             this.EnSleepCmpLabel.Size = new System.Drawing.Size(76, 14);
@@ -708,19 +558,13 @@ namespace BQ24153_6
             // 
             // EnOscLPLED
             // 
-            this.EnOscLPLED.BezelColor = System.Drawing.Color.Black;
-            this.EnOscLPLED.HighLightColor = System.Drawing.Color.WhiteSmoke;
-            this.EnOscLPLED.LedColorOff = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(96)))), ((int)(((byte)(0)))));
-            this.EnOscLPLED.LEDColorOn = System.Drawing.Color.Lime;
             this.EnOscLPLED.Location = new System.Drawing.Point(506, 144);
-            this.EnOscLPLED.Mode = LEDControl.LEDControl.ItemModes.Off;
             this.EnOscLPLED.Name = "EnOscLPLED";
             this.EnOscLPLED.Size = new System.Drawing.Size(23, 23);
             this.EnOscLPLED.TabIndex = 50;
             // 
             // EnOscLPLabel
             // 
-            this.EnOscLPLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 6.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.EnOscLPLabel.Location = new System.Drawing.Point(480, 168);
             this.EnOscLPLabel.Name = "EnOscLPLabel";
             this.EnOscLPLabel.Size = new System.Drawing.Size(76, 14);
@@ -730,19 +574,13 @@ namespace BQ24153_6
             // 
             // EnOscLED
             // 
-            this.EnOscLED.BezelColor = System.Drawing.Color.Black;
-            this.EnOscLED.HighLightColor = System.Drawing.Color.WhiteSmoke;
-            this.EnOscLED.LedColorOff = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(96)))), ((int)(((byte)(0)))));
-            this.EnOscLED.LEDColorOn = System.Drawing.Color.Lime;
             this.EnOscLED.Location = new System.Drawing.Point(428, 144);
-            this.EnOscLED.Mode = LEDControl.LEDControl.ItemModes.Off;
             this.EnOscLED.Name = "EnOscLED";
             this.EnOscLED.Size = new System.Drawing.Size(23, 23);
             this.EnOscLED.TabIndex = 52;
             // 
             // EnOscLabel
             // 
-            this.EnOscLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 6.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.EnOscLabel.Location = new System.Drawing.Point(402, 168);
             this.EnOscLabel.Name = "EnOscLabel";
             this.EnOscLabel.Size = new System.Drawing.Size(76, 14);
@@ -752,19 +590,13 @@ namespace BQ24153_6
             // 
             // EnLinChgLED
             // 
-            this.EnLinChgLED.BezelColor = System.Drawing.Color.Black;
-            this.EnLinChgLED.HighLightColor = System.Drawing.Color.WhiteSmoke;
-            this.EnLinChgLED.LedColorOff = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(96)))), ((int)(((byte)(0)))));
-            this.EnLinChgLED.LEDColorOn = System.Drawing.Color.Lime;
             this.EnLinChgLED.Location = new System.Drawing.Point(350, 144);
-            this.EnLinChgLED.Mode = LEDControl.LEDControl.ItemModes.Off;
             this.EnLinChgLED.Name = "EnLinChgLED";
             this.EnLinChgLED.Size = new System.Drawing.Size(23, 23);
             this.EnLinChgLED.TabIndex = 54;
             // 
             // EnLinChgLabel
             // 
-            this.EnLinChgLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 6.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.EnLinChgLabel.Location = new System.Drawing.Point(324, 168);
             this.EnLinChgLabel.Name = "EnLinChgLabel";
             this.EnLinChgLabel.Size = new System.Drawing.Size(76, 14);
@@ -774,19 +606,13 @@ namespace BQ24153_6
             // 
             // EnDACsLED
             // 
-            this.EnDACsLED.BezelColor = System.Drawing.Color.Black;
-            this.EnDACsLED.HighLightColor = System.Drawing.Color.WhiteSmoke;
-            this.EnDACsLED.LedColorOff = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(96)))), ((int)(((byte)(0)))));
-            this.EnDACsLED.LEDColorOn = System.Drawing.Color.Lime;
             this.EnDACsLED.Location = new System.Drawing.Point(272, 144);
-            this.EnDACsLED.Mode = LEDControl.LEDControl.ItemModes.Off;
             this.EnDACsLED.Name = "EnDACsLED";
             this.EnDACsLED.Size = new System.Drawing.Size(23, 23);
             this.EnDACsLED.TabIndex = 56;
             // 
             // EnDACsLabel
             // 
-            this.EnDACsLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 6.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.EnDACsLabel.Location = new System.Drawing.Point(246, 168);
             this.EnDACsLabel.Name = "EnDACsLabel";
             this.EnDACsLabel.Size = new System.Drawing.Size(76, 14);
@@ -796,19 +622,13 @@ namespace BQ24153_6
             // 
             // En500mAFETLED
             // 
-            this.En500mAFETLED.BezelColor = System.Drawing.Color.Black;
-            this.En500mAFETLED.HighLightColor = System.Drawing.Color.WhiteSmoke;
-            this.En500mAFETLED.LedColorOff = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(96)))), ((int)(((byte)(0)))));
-            this.En500mAFETLED.LEDColorOn = System.Drawing.Color.Lime;
             this.En500mAFETLED.Location = new System.Drawing.Point(194, 144);
-            this.En500mAFETLED.Mode = LEDControl.LEDControl.ItemModes.Off;
             this.En500mAFETLED.Name = "En500mAFETLED";
             this.En500mAFETLED.Size = new System.Drawing.Size(23, 23);
             this.En500mAFETLED.TabIndex = 58;
             // 
             // En500mAFETLabel
             // 
-            this.En500mAFETLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 6.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.En500mAFETLabel.Location = new System.Drawing.Point(168, 168);
             this.En500mAFETLabel.Name = "En500mAFETLabel";
             this.En500mAFETLabel.Size = new System.Drawing.Size(76, 14);
@@ -818,19 +638,13 @@ namespace BQ24153_6
             // 
             // En100mAFETLED
             // 
-            this.En100mAFETLED.BezelColor = System.Drawing.Color.Black;
-            this.En100mAFETLED.HighLightColor = System.Drawing.Color.WhiteSmoke;
-            this.En100mAFETLED.LedColorOff = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(96)))), ((int)(((byte)(0)))));
-            this.En100mAFETLED.LEDColorOn = System.Drawing.Color.Lime;
             this.En100mAFETLED.Location = new System.Drawing.Point(116, 144);
-            this.En100mAFETLED.Mode = LEDControl.LEDControl.ItemModes.Off;
             this.En100mAFETLED.Name = "En100mAFETLED";
             this.En100mAFETLED.Size = new System.Drawing.Size(23, 23);
             this.En100mAFETLED.TabIndex = 60;
             // 
             // En100mAFETLabel
             // 
-            this.En100mAFETLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 6.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.En100mAFETLabel.Location = new System.Drawing.Point(90, 168);
             this.En100mAFETLabel.Name = "En100mAFETLabel";
             this.En100mAFETLabel.Size = new System.Drawing.Size(76, 14);
@@ -840,19 +654,13 @@ namespace BQ24153_6
             // 
             // EnBoostLED
             // 
-            this.EnBoostLED.BezelColor = System.Drawing.Color.Black;
-            this.EnBoostLED.HighLightColor = System.Drawing.Color.WhiteSmoke;
-            this.EnBoostLED.LedColorOff = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(96)))), ((int)(((byte)(0)))));
-            this.EnBoostLED.LEDColorOn = System.Drawing.Color.Lime;
             this.EnBoostLED.Location = new System.Drawing.Point(38, 144);
-            this.EnBoostLED.Mode = LEDControl.LEDControl.ItemModes.Off;
             this.EnBoostLED.Name = "EnBoostLED";
             this.EnBoostLED.Size = new System.Drawing.Size(23, 23);
             this.EnBoostLED.TabIndex = 62;
             // 
             // EnBoostLabel
             // 
-            this.EnBoostLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 6.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.EnBoostLabel.Location = new System.Drawing.Point(12, 168);
             this.EnBoostLabel.Name = "EnBoostLabel";
             this.EnBoostLabel.Size = new System.Drawing.Size(76, 14);
@@ -862,19 +670,13 @@ namespace BQ24153_6
             // 
             // EnBGLED
             // 
-            this.EnBGLED.BezelColor = System.Drawing.Color.Black;
-            this.EnBGLED.HighLightColor = System.Drawing.Color.WhiteSmoke;
-            this.EnBGLED.LedColorOff = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(96)))), ((int)(((byte)(0)))));
-            this.EnBGLED.LEDColorOn = System.Drawing.Color.Lime;
             this.EnBGLED.Location = new System.Drawing.Point(584, 188);
-            this.EnBGLED.Mode = LEDControl.LEDControl.ItemModes.Off;
             this.EnBGLED.Name = "EnBGLED";
             this.EnBGLED.Size = new System.Drawing.Size(23, 23);
             this.EnBGLED.TabIndex = 64;
             // 
             // EnBGLabel
             // 
-            this.EnBGLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 6.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.EnBGLabel.Location = new System.Drawing.Point(558, 212);
             this.EnBGLabel.Name = "EnBGLabel";
             this.EnBGLabel.Size = new System.Drawing.Size(76, 14);
@@ -884,19 +686,13 @@ namespace BQ24153_6
             // 
             // EnLDOLED
             // 
-            this.EnLDOLED.BezelColor = System.Drawing.Color.Black;
-            this.EnLDOLED.HighLightColor = System.Drawing.Color.WhiteSmoke;
-            this.EnLDOLED.LedColorOff = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(96)))), ((int)(((byte)(0)))));
-            this.EnLDOLED.LEDColorOn = System.Drawing.Color.Lime;
             this.EnLDOLED.Location = new System.Drawing.Point(506, 188);
-            this.EnLDOLED.Mode = LEDControl.LEDControl.ItemModes.Off;
             this.EnLDOLED.Name = "EnLDOLED";
             this.EnLDOLED.Size = new System.Drawing.Size(23, 23);
             this.EnLDOLED.TabIndex = 66;
             // 
             // EnLDOLabel
             // 
-            this.EnLDOLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 6.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.EnLDOLabel.Location = new System.Drawing.Point(480, 212);
             this.EnLDOLabel.Name = "EnLDOLabel";
             this.EnLDOLabel.Size = new System.Drawing.Size(76, 14);
@@ -906,19 +702,13 @@ namespace BQ24153_6
             // 
             // EnChargeLED
             // 
-            this.EnChargeLED.BezelColor = System.Drawing.Color.Black;
-            this.EnChargeLED.HighLightColor = System.Drawing.Color.WhiteSmoke;
-            this.EnChargeLED.LedColorOff = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(96)))), ((int)(((byte)(0)))));
-            this.EnChargeLED.LEDColorOn = System.Drawing.Color.Lime;
             this.EnChargeLED.Location = new System.Drawing.Point(428, 188);
-            this.EnChargeLED.Mode = LEDControl.LEDControl.ItemModes.Off;
             this.EnChargeLED.Name = "EnChargeLED";
             this.EnChargeLED.Size = new System.Drawing.Size(23, 23);
             this.EnChargeLED.TabIndex = 68;
             // 
             // EnChargeLabel
             // 
-            this.EnChargeLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 6.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.EnChargeLabel.Location = new System.Drawing.Point(402, 212);
             this.EnChargeLabel.Name = "EnChargeLabel";
             this.EnChargeLabel.Size = new System.Drawing.Size(76, 14);
@@ -928,19 +718,13 @@ namespace BQ24153_6
             // 
             // CmpTShutLED
             // 
-            this.CmpTShutLED.BezelColor = System.Drawing.Color.Black;
-            this.CmpTShutLED.HighLightColor = System.Drawing.Color.WhiteSmoke;
-            this.CmpTShutLED.LedColorOff = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(96)))), ((int)(((byte)(0)))));
-            this.CmpTShutLED.LEDColorOn = System.Drawing.Color.Lime;
             this.CmpTShutLED.Location = new System.Drawing.Point(350, 188);
-            this.CmpTShutLED.Mode = LEDControl.LEDControl.ItemModes.Off;
             this.CmpTShutLED.Name = "CmpTShutLED";
             this.CmpTShutLED.Size = new System.Drawing.Size(23, 23);
             this.CmpTShutLED.TabIndex = 70;
             // 
             // CmpTShutLabel
             // 
-            this.CmpTShutLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 6.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.CmpTShutLabel.Location = new System.Drawing.Point(324, 212);
             this.CmpTShutLabel.Name = "CmpTShutLabel";
             this.CmpTShutLabel.Size = new System.Drawing.Size(76, 14);
@@ -950,19 +734,13 @@ namespace BQ24153_6
             // 
             // CmpTermValLED
             // 
-            this.CmpTermValLED.BezelColor = System.Drawing.Color.Black;
-            this.CmpTermValLED.HighLightColor = System.Drawing.Color.WhiteSmoke;
-            this.CmpTermValLED.LedColorOff = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(96)))), ((int)(((byte)(0)))));
-            this.CmpTermValLED.LEDColorOn = System.Drawing.Color.Lime;
             this.CmpTermValLED.Location = new System.Drawing.Point(272, 188);
-            this.CmpTermValLED.Mode = LEDControl.LEDControl.ItemModes.Off;
             this.CmpTermValLED.Name = "CmpTermValLED";
             this.CmpTermValLED.Size = new System.Drawing.Size(23, 23);
             this.CmpTermValLED.TabIndex = 72;
             // 
             // CmpTermValLabel
             // 
-            this.CmpTermValLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 6.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.CmpTermValLabel.Location = new System.Drawing.Point(246, 212);
             this.CmpTermValLabel.Name = "CmpTermValLabel";
             this.CmpTermValLabel.Size = new System.Drawing.Size(76, 14);
@@ -972,19 +750,13 @@ namespace BQ24153_6
             // 
             // CmpSleepValLED
             // 
-            this.CmpSleepValLED.BezelColor = System.Drawing.Color.Black;
-            this.CmpSleepValLED.HighLightColor = System.Drawing.Color.WhiteSmoke;
-            this.CmpSleepValLED.LedColorOff = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(96)))), ((int)(((byte)(0)))));
-            this.CmpSleepValLED.LEDColorOn = System.Drawing.Color.Lime;
             this.CmpSleepValLED.Location = new System.Drawing.Point(194, 188);
-            this.CmpSleepValLED.Mode = LEDControl.LEDControl.ItemModes.Off;
             this.CmpSleepValLED.Name = "CmpSleepValLED";
             this.CmpSleepValLED.Size = new System.Drawing.Size(23, 23);
             this.CmpSleepValLED.TabIndex = 74;
             // 
             // CmpSleepValLabel
             // 
-            this.CmpSleepValLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 6.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.CmpSleepValLabel.Location = new System.Drawing.Point(168, 212);
             this.CmpSleepValLabel.Name = "CmpSleepValLabel";
             this.CmpSleepValLabel.Size = new System.Drawing.Size(76, 14);
@@ -994,19 +766,13 @@ namespace BQ24153_6
             // 
             // CmpTermDGLED
             // 
-            this.CmpTermDGLED.BezelColor = System.Drawing.Color.Black;
-            this.CmpTermDGLED.HighLightColor = System.Drawing.Color.WhiteSmoke;
-            this.CmpTermDGLED.LedColorOff = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(96)))), ((int)(((byte)(0)))));
-            this.CmpTermDGLED.LEDColorOn = System.Drawing.Color.Lime;
             this.CmpTermDGLED.Location = new System.Drawing.Point(116, 188);
-            this.CmpTermDGLED.Mode = LEDControl.LEDControl.ItemModes.Off;
             this.CmpTermDGLED.Name = "CmpTermDGLED";
             this.CmpTermDGLED.Size = new System.Drawing.Size(23, 23);
             this.CmpTermDGLED.TabIndex = 76;
             // 
             // CmpTermDGLabel
             // 
-            this.CmpTermDGLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 6.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.CmpTermDGLabel.Location = new System.Drawing.Point(90, 212);
             this.CmpTermDGLabel.Name = "CmpTermDGLabel";
             this.CmpTermDGLabel.Size = new System.Drawing.Size(76, 14);
@@ -1016,19 +782,13 @@ namespace BQ24153_6
             // 
             // CmpSleepDGLED
             // 
-            this.CmpSleepDGLED.BezelColor = System.Drawing.Color.Black;
-            this.CmpSleepDGLED.HighLightColor = System.Drawing.Color.WhiteSmoke;
-            this.CmpSleepDGLED.LedColorOff = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(96)))), ((int)(((byte)(0)))));
-            this.CmpSleepDGLED.LEDColorOn = System.Drawing.Color.Lime;
             this.CmpSleepDGLED.Location = new System.Drawing.Point(38, 188);
-            this.CmpSleepDGLED.Mode = LEDControl.LEDControl.ItemModes.Off;
             this.CmpSleepDGLED.Name = "CmpSleepDGLED";
             this.CmpSleepDGLED.Size = new System.Drawing.Size(23, 23);
             this.CmpSleepDGLED.TabIndex = 78;
             // 
             // CmpSleepDGLabel
             // 
-            this.CmpSleepDGLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 6.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.CmpSleepDGLabel.Location = new System.Drawing.Point(12, 212);
             this.CmpSleepDGLabel.Name = "CmpSleepDGLabel";
             this.CmpSleepDGLabel.Size = new System.Drawing.Size(76, 14);
@@ -1038,19 +798,13 @@ namespace BQ24153_6
             // 
             // FaultSignalLED
             // 
-            this.FaultSignalLED.BezelColor = System.Drawing.Color.Black;
-            this.FaultSignalLED.HighLightColor = System.Drawing.Color.WhiteSmoke;
-            this.FaultSignalLED.LedColorOff = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(96)))), ((int)(((byte)(0)))));
-            this.FaultSignalLED.LEDColorOn = System.Drawing.Color.Lime;
             this.FaultSignalLED.Location = new System.Drawing.Point(584, 232);
-            this.FaultSignalLED.Mode = LEDControl.LEDControl.ItemModes.Off;
             this.FaultSignalLED.Name = "FaultSignalLED";
             this.FaultSignalLED.Size = new System.Drawing.Size(23, 23);
             this.FaultSignalLED.TabIndex = 80;
             // 
             // FaultSignalLabel
             // 
-            this.FaultSignalLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 6.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.FaultSignalLabel.Location = new System.Drawing.Point(558, 256);
             this.FaultSignalLabel.Name = "FaultSignalLabel";
             this.FaultSignalLabel.Size = new System.Drawing.Size(76, 14);
@@ -1060,19 +814,13 @@ namespace BQ24153_6
             // 
             // PreFaultLED
             // 
-            this.PreFaultLED.BezelColor = System.Drawing.Color.Black;
-            this.PreFaultLED.HighLightColor = System.Drawing.Color.WhiteSmoke;
-            this.PreFaultLED.LedColorOff = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(96)))), ((int)(((byte)(0)))));
-            this.PreFaultLED.LEDColorOn = System.Drawing.Color.Lime;
             this.PreFaultLED.Location = new System.Drawing.Point(506, 232);
-            this.PreFaultLED.Mode = LEDControl.LEDControl.ItemModes.Off;
             this.PreFaultLED.Name = "PreFaultLED";
             this.PreFaultLED.Size = new System.Drawing.Size(23, 23);
             this.PreFaultLED.TabIndex = 82;
             // 
             // PreFaultLabel
             // 
-            this.PreFaultLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 6.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.PreFaultLabel.Location = new System.Drawing.Point(480, 256);
             this.PreFaultLabel.Name = "PreFaultLabel";
             this.PreFaultLabel.Size = new System.Drawing.Size(76, 14);
@@ -1082,19 +830,13 @@ namespace BQ24153_6
             // 
             // OTGIntLED
             // 
-            this.OTGIntLED.BezelColor = System.Drawing.Color.Black;
-            this.OTGIntLED.HighLightColor = System.Drawing.Color.WhiteSmoke;
-            this.OTGIntLED.LedColorOff = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(96)))), ((int)(((byte)(0)))));
-            this.OTGIntLED.LEDColorOn = System.Drawing.Color.Lime;
             this.OTGIntLED.Location = new System.Drawing.Point(428, 232);
-            this.OTGIntLED.Mode = LEDControl.LEDControl.ItemModes.Off;
             this.OTGIntLED.Name = "OTGIntLED";
             this.OTGIntLED.Size = new System.Drawing.Size(23, 23);
             this.OTGIntLED.TabIndex = 84;
             // 
             // OTGIntLabel
             // 
-            this.OTGIntLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 6.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.OTGIntLabel.Location = new System.Drawing.Point(402, 256);
             this.OTGIntLabel.Name = "OTGIntLabel";
             this.OTGIntLabel.Size = new System.Drawing.Size(76, 14);
@@ -1104,19 +846,13 @@ namespace BQ24153_6
             // 
             // Alrm32sLED
             // 
-            this.Alrm32sLED.BezelColor = System.Drawing.Color.Black;
-            this.Alrm32sLED.HighLightColor = System.Drawing.Color.WhiteSmoke;
-            this.Alrm32sLED.LedColorOff = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(96)))), ((int)(((byte)(0)))));
-            this.Alrm32sLED.LEDColorOn = System.Drawing.Color.Lime;
             this.Alrm32sLED.Location = new System.Drawing.Point(350, 232);
-            this.Alrm32sLED.Mode = LEDControl.LEDControl.ItemModes.Off;
             this.Alrm32sLED.Name = "Alrm32sLED";
             this.Alrm32sLED.Size = new System.Drawing.Size(23, 23);
             this.Alrm32sLED.TabIndex = 86;
             // 
             // Alrm32sLabel
             // 
-            this.Alrm32sLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 6.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.Alrm32sLabel.Location = new System.Drawing.Point(324, 256);
             this.Alrm32sLabel.Name = "Alrm32sLabel";
             this.Alrm32sLabel.Size = new System.Drawing.Size(76, 14);
@@ -1126,19 +862,13 @@ namespace BQ24153_6
             // 
             // AlrmGenTmrLED
             // 
-            this.AlrmGenTmrLED.BezelColor = System.Drawing.Color.Black;
-            this.AlrmGenTmrLED.HighLightColor = System.Drawing.Color.WhiteSmoke;
-            this.AlrmGenTmrLED.LedColorOff = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(96)))), ((int)(((byte)(0)))));
-            this.AlrmGenTmrLED.LEDColorOn = System.Drawing.Color.Lime;
             this.AlrmGenTmrLED.Location = new System.Drawing.Point(272, 232);
-            this.AlrmGenTmrLED.Mode = LEDControl.LEDControl.ItemModes.Off;
             this.AlrmGenTmrLED.Name = "AlrmGenTmrLED";
             this.AlrmGenTmrLED.Size = new System.Drawing.Size(23, 23);
             this.AlrmGenTmrLED.TabIndex = 88;
             // 
             // AlrmGenTmrLabel
             // 
-            this.AlrmGenTmrLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 6.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.AlrmGenTmrLabel.Location = new System.Drawing.Point(246, 256);
             this.AlrmGenTmrLabel.Name = "AlrmGenTmrLabel";
             this.AlrmGenTmrLabel.Size = new System.Drawing.Size(76, 14);
@@ -1148,19 +878,13 @@ namespace BQ24153_6
             // 
             // DPMActDGLED
             // 
-            this.DPMActDGLED.BezelColor = System.Drawing.Color.Black;
-            this.DPMActDGLED.HighLightColor = System.Drawing.Color.WhiteSmoke;
-            this.DPMActDGLED.LedColorOff = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(96)))), ((int)(((byte)(0)))));
-            this.DPMActDGLED.LEDColorOn = System.Drawing.Color.Lime;
             this.DPMActDGLED.Location = new System.Drawing.Point(194, 232);
-            this.DPMActDGLED.Mode = LEDControl.LEDControl.ItemModes.Off;
             this.DPMActDGLED.Name = "DPMActDGLED";
             this.DPMActDGLED.Size = new System.Drawing.Size(23, 23);
             this.DPMActDGLED.TabIndex = 90;
             // 
             // DPMActDGLabel
             // 
-            this.DPMActDGLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 6.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.DPMActDGLabel.Location = new System.Drawing.Point(168, 256);
             this.DPMActDGLabel.Name = "DPMActDGLabel";
             this.DPMActDGLabel.Size = new System.Drawing.Size(76, 14);
@@ -1170,19 +894,13 @@ namespace BQ24153_6
             // 
             // BstOCPDGLED
             // 
-            this.BstOCPDGLED.BezelColor = System.Drawing.Color.Black;
-            this.BstOCPDGLED.HighLightColor = System.Drawing.Color.WhiteSmoke;
-            this.BstOCPDGLED.LedColorOff = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(96)))), ((int)(((byte)(0)))));
-            this.BstOCPDGLED.LEDColorOn = System.Drawing.Color.Lime;
             this.BstOCPDGLED.Location = new System.Drawing.Point(116, 232);
-            this.BstOCPDGLED.Mode = LEDControl.LEDControl.ItemModes.Off;
             this.BstOCPDGLED.Name = "BstOCPDGLED";
             this.BstOCPDGLED.Size = new System.Drawing.Size(23, 23);
             this.BstOCPDGLED.TabIndex = 92;
             // 
             // BstOCPDGLabel
             // 
-            this.BstOCPDGLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 6.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.BstOCPDGLabel.Location = new System.Drawing.Point(90, 256);
             this.BstOCPDGLabel.Name = "BstOCPDGLabel";
             this.BstOCPDGLabel.Size = new System.Drawing.Size(76, 14);
@@ -1192,19 +910,13 @@ namespace BQ24153_6
             // 
             // CmpTShutDGLED
             // 
-            this.CmpTShutDGLED.BezelColor = System.Drawing.Color.Black;
-            this.CmpTShutDGLED.HighLightColor = System.Drawing.Color.WhiteSmoke;
-            this.CmpTShutDGLED.LedColorOff = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(96)))), ((int)(((byte)(0)))));
-            this.CmpTShutDGLED.LEDColorOn = System.Drawing.Color.Lime;
             this.CmpTShutDGLED.Location = new System.Drawing.Point(38, 232);
-            this.CmpTShutDGLED.Mode = LEDControl.LEDControl.ItemModes.Off;
             this.CmpTShutDGLED.Name = "CmpTShutDGLED";
             this.CmpTShutDGLED.Size = new System.Drawing.Size(23, 23);
             this.CmpTShutDGLED.TabIndex = 94;
             // 
             // CmpTShutDGLabel
             // 
-            this.CmpTShutDGLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 6.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.CmpTShutDGLabel.Location = new System.Drawing.Point(12, 256);
             this.CmpTShutDGLabel.Name = "CmpTShutDGLabel";
             this.CmpTShutDGLabel.Size = new System.Drawing.Size(76, 14);
@@ -1214,19 +926,13 @@ namespace BQ24153_6
             // 
             // CmpReChDGLED
             // 
-            this.CmpReChDGLED.BezelColor = System.Drawing.Color.Black;
-            this.CmpReChDGLED.HighLightColor = System.Drawing.Color.WhiteSmoke;
-            this.CmpReChDGLED.LedColorOff = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(96)))), ((int)(((byte)(0)))));
-            this.CmpReChDGLED.LEDColorOn = System.Drawing.Color.Lime;
             this.CmpReChDGLED.Location = new System.Drawing.Point(584, 276);
-            this.CmpReChDGLED.Mode = LEDControl.LEDControl.ItemModes.Off;
             this.CmpReChDGLED.Name = "CmpReChDGLED";
             this.CmpReChDGLED.Size = new System.Drawing.Size(23, 23);
             this.CmpReChDGLED.TabIndex = 96;
             // 
             // CmpReChDGLabel
             // 
-            this.CmpReChDGLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 6.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.CmpReChDGLabel.Location = new System.Drawing.Point(558, 300);
             this.CmpReChDGLabel.Name = "CmpReChDGLabel";
             this.CmpReChDGLabel.Size = new System.Drawing.Size(76, 14);
@@ -1236,19 +942,13 @@ namespace BQ24153_6
             // 
             // CmpPoorSrcDGLED
             // 
-            this.CmpPoorSrcDGLED.BezelColor = System.Drawing.Color.Black;
-            this.CmpPoorSrcDGLED.HighLightColor = System.Drawing.Color.WhiteSmoke;
-            this.CmpPoorSrcDGLED.LedColorOff = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(96)))), ((int)(((byte)(0)))));
-            this.CmpPoorSrcDGLED.LEDColorOn = System.Drawing.Color.Lime;
             this.CmpPoorSrcDGLED.Location = new System.Drawing.Point(506, 276);
-            this.CmpPoorSrcDGLED.Mode = LEDControl.LEDControl.ItemModes.Off;
             this.CmpPoorSrcDGLED.Name = "CmpPoorSrcDGLED";
             this.CmpPoorSrcDGLED.Size = new System.Drawing.Size(23, 23);
             this.CmpPoorSrcDGLED.TabIndex = 98;
             // 
             // CmpPoorSrcDGLabel
             // 
-            this.CmpPoorSrcDGLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 6.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.CmpPoorSrcDGLabel.Location = new System.Drawing.Point(480, 300);
             this.CmpPoorSrcDGLabel.Name = "CmpPoorSrcDGLabel";
             this.CmpPoorSrcDGLabel.Size = new System.Drawing.Size(76, 14);
@@ -1258,19 +958,13 @@ namespace BQ24153_6
             // 
             // CmpLowVBatMinDGLED
             // 
-            this.CmpLowVBatMinDGLED.BezelColor = System.Drawing.Color.Black;
-            this.CmpLowVBatMinDGLED.HighLightColor = System.Drawing.Color.WhiteSmoke;
-            this.CmpLowVBatMinDGLED.LedColorOff = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(96)))), ((int)(((byte)(0)))));
-            this.CmpLowVBatMinDGLED.LEDColorOn = System.Drawing.Color.Lime;
             this.CmpLowVBatMinDGLED.Location = new System.Drawing.Point(428, 276);
-            this.CmpLowVBatMinDGLED.Mode = LEDControl.LEDControl.ItemModes.Off;
             this.CmpLowVBatMinDGLED.Name = "CmpLowVBatMinDGLED";
             this.CmpLowVBatMinDGLED.Size = new System.Drawing.Size(23, 23);
             this.CmpLowVBatMinDGLED.TabIndex = 100;
             // 
             // CmpLowVBatMinDGLabel
             // 
-            this.CmpLowVBatMinDGLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 6.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.CmpLowVBatMinDGLabel.Location = new System.Drawing.Point(402, 300);
             this.CmpLowVBatMinDGLabel.Name = "CmpLowVBatMinDGLabel";
             this.CmpLowVBatMinDGLabel.Size = new System.Drawing.Size(76, 14);
@@ -1280,19 +974,13 @@ namespace BQ24153_6
             // 
             // CmpBusOVBstOVDGLED
             // 
-            this.CmpBusOVBstOVDGLED.BezelColor = System.Drawing.Color.Black;
-            this.CmpBusOVBstOVDGLED.HighLightColor = System.Drawing.Color.WhiteSmoke;
-            this.CmpBusOVBstOVDGLED.LedColorOff = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(96)))), ((int)(((byte)(0)))));
-            this.CmpBusOVBstOVDGLED.LEDColorOn = System.Drawing.Color.Lime;
             this.CmpBusOVBstOVDGLED.Location = new System.Drawing.Point(350, 276);
-            this.CmpBusOVBstOVDGLED.Mode = LEDControl.LEDControl.ItemModes.Off;
             this.CmpBusOVBstOVDGLED.Name = "CmpBusOVBstOVDGLED";
             this.CmpBusOVBstOVDGLED.Size = new System.Drawing.Size(23, 23);
             this.CmpBusOVBstOVDGLED.TabIndex = 102;
             // 
             // CmpBusOVBstOVDGLabel
             // 
-            this.CmpBusOVBstOVDGLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 6.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.CmpBusOVBstOVDGLabel.Location = new System.Drawing.Point(324, 300);
             this.CmpBusOVBstOVDGLabel.Name = "CmpBusOVBstOVDGLabel";
             this.CmpBusOVBstOVDGLabel.Size = new System.Drawing.Size(76, 14);
@@ -1302,19 +990,13 @@ namespace BQ24153_6
             // 
             // CmpBatShortDGLED
             // 
-            this.CmpBatShortDGLED.BezelColor = System.Drawing.Color.Black;
-            this.CmpBatShortDGLED.HighLightColor = System.Drawing.Color.WhiteSmoke;
-            this.CmpBatShortDGLED.LedColorOff = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(96)))), ((int)(((byte)(0)))));
-            this.CmpBatShortDGLED.LEDColorOn = System.Drawing.Color.Lime;
             this.CmpBatShortDGLED.Location = new System.Drawing.Point(272, 276);
-            this.CmpBatShortDGLED.Mode = LEDControl.LEDControl.ItemModes.Off;
             this.CmpBatShortDGLED.Name = "CmpBatShortDGLED";
             this.CmpBatShortDGLED.Size = new System.Drawing.Size(23, 23);
             this.CmpBatShortDGLED.TabIndex = 104;
             // 
             // CmpBatShortDGLabel
             // 
-            this.CmpBatShortDGLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 6.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.CmpBatShortDGLabel.Location = new System.Drawing.Point(246, 300);
             this.CmpBatShortDGLabel.Name = "CmpBatShortDGLabel";
             this.CmpBatShortDGLabel.Size = new System.Drawing.Size(76, 14);
@@ -1324,19 +1006,13 @@ namespace BQ24153_6
             // 
             // DPMActSyncLED
             // 
-            this.DPMActSyncLED.BezelColor = System.Drawing.Color.Black;
-            this.DPMActSyncLED.HighLightColor = System.Drawing.Color.WhiteSmoke;
-            this.DPMActSyncLED.LedColorOff = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(96)))), ((int)(((byte)(0)))));
-            this.DPMActSyncLED.LEDColorOn = System.Drawing.Color.Lime;
             this.DPMActSyncLED.Location = new System.Drawing.Point(194, 276);
-            this.DPMActSyncLED.Mode = LEDControl.LEDControl.ItemModes.Off;
             this.DPMActSyncLED.Name = "DPMActSyncLED";
             this.DPMActSyncLED.Size = new System.Drawing.Size(23, 23);
             this.DPMActSyncLED.TabIndex = 106;
             // 
             // DPMActSyncLabel
             // 
-            this.DPMActSyncLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 6.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.DPMActSyncLabel.Location = new System.Drawing.Point(168, 300);
             this.DPMActSyncLabel.Name = "DPMActSyncLabel";
             this.DPMActSyncLabel.Size = new System.Drawing.Size(76, 14);
@@ -1346,19 +1022,13 @@ namespace BQ24153_6
             // 
             // BstOCPSyncLED
             // 
-            this.BstOCPSyncLED.BezelColor = System.Drawing.Color.Black;
-            this.BstOCPSyncLED.HighLightColor = System.Drawing.Color.WhiteSmoke;
-            this.BstOCPSyncLED.LedColorOff = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(96)))), ((int)(((byte)(0)))));
-            this.BstOCPSyncLED.LEDColorOn = System.Drawing.Color.Lime;
             this.BstOCPSyncLED.Location = new System.Drawing.Point(116, 276);
-            this.BstOCPSyncLED.Mode = LEDControl.LEDControl.ItemModes.Off;
             this.BstOCPSyncLED.Name = "BstOCPSyncLED";
             this.BstOCPSyncLED.Size = new System.Drawing.Size(23, 23);
             this.BstOCPSyncLED.TabIndex = 108;
             // 
             // BstOCPSyncLabel
             // 
-            this.BstOCPSyncLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 6.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.BstOCPSyncLabel.Location = new System.Drawing.Point(90, 300);
             this.BstOCPSyncLabel.Name = "BstOCPSyncLabel";
             this.BstOCPSyncLabel.Size = new System.Drawing.Size(76, 14);
@@ -1368,19 +1038,13 @@ namespace BQ24153_6
             // 
             // CmpTShutSyncLED
             // 
-            this.CmpTShutSyncLED.BezelColor = System.Drawing.Color.Black;
-            this.CmpTShutSyncLED.HighLightColor = System.Drawing.Color.WhiteSmoke;
-            this.CmpTShutSyncLED.LedColorOff = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(96)))), ((int)(((byte)(0)))));
-            this.CmpTShutSyncLED.LEDColorOn = System.Drawing.Color.Lime;
             this.CmpTShutSyncLED.Location = new System.Drawing.Point(38, 276);
-            this.CmpTShutSyncLED.Mode = LEDControl.LEDControl.ItemModes.Off;
             this.CmpTShutSyncLED.Name = "CmpTShutSyncLED";
             this.CmpTShutSyncLED.Size = new System.Drawing.Size(23, 23);
             this.CmpTShutSyncLED.TabIndex = 110;
             // 
             // CmpTShutSyncLabel
             // 
-            this.CmpTShutSyncLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 6.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.CmpTShutSyncLabel.Location = new System.Drawing.Point(12, 300);
             this.CmpTShutSyncLabel.Name = "CmpTShutSyncLabel";
             this.CmpTShutSyncLabel.Size = new System.Drawing.Size(76, 14);
@@ -1390,19 +1054,13 @@ namespace BQ24153_6
             // 
             // CmpTermSyncLED
             // 
-            this.CmpTermSyncLED.BezelColor = System.Drawing.Color.Black;
-            this.CmpTermSyncLED.HighLightColor = System.Drawing.Color.WhiteSmoke;
-            this.CmpTermSyncLED.LedColorOff = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(96)))), ((int)(((byte)(0)))));
-            this.CmpTermSyncLED.LEDColorOn = System.Drawing.Color.Lime;
             this.CmpTermSyncLED.Location = new System.Drawing.Point(584, 320);
-            this.CmpTermSyncLED.Mode = LEDControl.LEDControl.ItemModes.Off;
             this.CmpTermSyncLED.Name = "CmpTermSyncLED";
             this.CmpTermSyncLED.Size = new System.Drawing.Size(23, 23);
             this.CmpTermSyncLED.TabIndex = 112;
             // 
             // CmpTermSyncLabel
             // 
-            this.CmpTermSyncLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 6.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.CmpTermSyncLabel.Location = new System.Drawing.Point(558, 344);
             this.CmpTermSyncLabel.Name = "CmpTermSyncLabel";
             this.CmpTermSyncLabel.Size = new System.Drawing.Size(76, 14);
@@ -1412,19 +1070,13 @@ namespace BQ24153_6
             // 
             // CmpSleepSyncLED
             // 
-            this.CmpSleepSyncLED.BezelColor = System.Drawing.Color.Black;
-            this.CmpSleepSyncLED.HighLightColor = System.Drawing.Color.WhiteSmoke;
-            this.CmpSleepSyncLED.LedColorOff = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(96)))), ((int)(((byte)(0)))));
-            this.CmpSleepSyncLED.LEDColorOn = System.Drawing.Color.Lime;
             this.CmpSleepSyncLED.Location = new System.Drawing.Point(506, 320);
-            this.CmpSleepSyncLED.Mode = LEDControl.LEDControl.ItemModes.Off;
             this.CmpSleepSyncLED.Name = "CmpSleepSyncLED";
             this.CmpSleepSyncLED.Size = new System.Drawing.Size(23, 23);
             this.CmpSleepSyncLED.TabIndex = 114;
             // 
             // CmpSleepSyncLabel
             // 
-            this.CmpSleepSyncLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 6.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.CmpSleepSyncLabel.Location = new System.Drawing.Point(480, 344);
             this.CmpSleepSyncLabel.Name = "CmpSleepSyncLabel";
             this.CmpSleepSyncLabel.Size = new System.Drawing.Size(76, 14);
@@ -1434,19 +1086,13 @@ namespace BQ24153_6
             // 
             // CmpReChSyncLED
             // 
-            this.CmpReChSyncLED.BezelColor = System.Drawing.Color.Black;
-            this.CmpReChSyncLED.HighLightColor = System.Drawing.Color.WhiteSmoke;
-            this.CmpReChSyncLED.LedColorOff = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(96)))), ((int)(((byte)(0)))));
-            this.CmpReChSyncLED.LEDColorOn = System.Drawing.Color.Lime;
             this.CmpReChSyncLED.Location = new System.Drawing.Point(428, 320);
-            this.CmpReChSyncLED.Mode = LEDControl.LEDControl.ItemModes.Off;
             this.CmpReChSyncLED.Name = "CmpReChSyncLED";
             this.CmpReChSyncLED.Size = new System.Drawing.Size(23, 23);
             this.CmpReChSyncLED.TabIndex = 116;
             // 
             // CmpReChSyncLabel
             // 
-            this.CmpReChSyncLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 6.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.CmpReChSyncLabel.Location = new System.Drawing.Point(402, 344);
             this.CmpReChSyncLabel.Name = "CmpReChSyncLabel";
             this.CmpReChSyncLabel.Size = new System.Drawing.Size(76, 14);
@@ -1456,19 +1102,13 @@ namespace BQ24153_6
             // 
             // CmpPoorSrcSyncLED
             // 
-            this.CmpPoorSrcSyncLED.BezelColor = System.Drawing.Color.Black;
-            this.CmpPoorSrcSyncLED.HighLightColor = System.Drawing.Color.WhiteSmoke;
-            this.CmpPoorSrcSyncLED.LedColorOff = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(96)))), ((int)(((byte)(0)))));
-            this.CmpPoorSrcSyncLED.LEDColorOn = System.Drawing.Color.Lime;
             this.CmpPoorSrcSyncLED.Location = new System.Drawing.Point(350, 320);
-            this.CmpPoorSrcSyncLED.Mode = LEDControl.LEDControl.ItemModes.Off;
             this.CmpPoorSrcSyncLED.Name = "CmpPoorSrcSyncLED";
             this.CmpPoorSrcSyncLED.Size = new System.Drawing.Size(23, 23);
             this.CmpPoorSrcSyncLED.TabIndex = 118;
             // 
             // CmpPoorSrcSyncLabel
             // 
-            this.CmpPoorSrcSyncLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 6.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.CmpPoorSrcSyncLabel.Location = new System.Drawing.Point(324, 344);
             this.CmpPoorSrcSyncLabel.Name = "CmpPoorSrcSyncLabel";
             this.CmpPoorSrcSyncLabel.Size = new System.Drawing.Size(76, 14);
@@ -1478,19 +1118,13 @@ namespace BQ24153_6
             // 
             // CmpLowVBatMinSyncLED
             // 
-            this.CmpLowVBatMinSyncLED.BezelColor = System.Drawing.Color.Black;
-            this.CmpLowVBatMinSyncLED.HighLightColor = System.Drawing.Color.WhiteSmoke;
-            this.CmpLowVBatMinSyncLED.LedColorOff = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(96)))), ((int)(((byte)(0)))));
-            this.CmpLowVBatMinSyncLED.LEDColorOn = System.Drawing.Color.Lime;
             this.CmpLowVBatMinSyncLED.Location = new System.Drawing.Point(272, 320);
-            this.CmpLowVBatMinSyncLED.Mode = LEDControl.LEDControl.ItemModes.Off;
             this.CmpLowVBatMinSyncLED.Name = "CmpLowVBatMinSyncLED";
             this.CmpLowVBatMinSyncLED.Size = new System.Drawing.Size(23, 23);
             this.CmpLowVBatMinSyncLED.TabIndex = 120;
             // 
             // CmpLowVBatMinSyncLabel
             // 
-            this.CmpLowVBatMinSyncLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 6.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.CmpLowVBatMinSyncLabel.Location = new System.Drawing.Point(246, 344);
             this.CmpLowVBatMinSyncLabel.Name = "CmpLowVBatMinSyncLabel";
             this.CmpLowVBatMinSyncLabel.Size = new System.Drawing.Size(76, 14);
@@ -1500,19 +1134,13 @@ namespace BQ24153_6
             // 
             // CmpChOVBstOVSyncLED
             // 
-            this.CmpChOVBstOVSyncLED.BezelColor = System.Drawing.Color.Black;
-            this.CmpChOVBstOVSyncLED.HighLightColor = System.Drawing.Color.WhiteSmoke;
-            this.CmpChOVBstOVSyncLED.LedColorOff = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(96)))), ((int)(((byte)(0)))));
-            this.CmpChOVBstOVSyncLED.LEDColorOn = System.Drawing.Color.Lime;
             this.CmpChOVBstOVSyncLED.Location = new System.Drawing.Point(194, 320);
-            this.CmpChOVBstOVSyncLED.Mode = LEDControl.LEDControl.ItemModes.Off;
             this.CmpChOVBstOVSyncLED.Name = "CmpChOVBstOVSyncLED";
             this.CmpChOVBstOVSyncLED.Size = new System.Drawing.Size(23, 23);
             this.CmpChOVBstOVSyncLED.TabIndex = 122;
             // 
             // CmpChOVBstOVSyncLabel
             // 
-            this.CmpChOVBstOVSyncLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 6.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.CmpChOVBstOVSyncLabel.Location = new System.Drawing.Point(168, 344);
             this.CmpChOVBstOVSyncLabel.Name = "CmpChOVBstOVSyncLabel";
             this.CmpChOVBstOVSyncLabel.Size = new System.Drawing.Size(76, 14);
@@ -1522,19 +1150,13 @@ namespace BQ24153_6
             // 
             // CmpBusUVLOBSyncLED
             // 
-            this.CmpBusUVLOBSyncLED.BezelColor = System.Drawing.Color.Black;
-            this.CmpBusUVLOBSyncLED.HighLightColor = System.Drawing.Color.WhiteSmoke;
-            this.CmpBusUVLOBSyncLED.LedColorOff = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(96)))), ((int)(((byte)(0)))));
-            this.CmpBusUVLOBSyncLED.LEDColorOn = System.Drawing.Color.Lime;
             this.CmpBusUVLOBSyncLED.Location = new System.Drawing.Point(116, 320);
-            this.CmpBusUVLOBSyncLED.Mode = LEDControl.LEDControl.ItemModes.Off;
             this.CmpBusUVLOBSyncLED.Name = "CmpBusUVLOBSyncLED";
             this.CmpBusUVLOBSyncLED.Size = new System.Drawing.Size(23, 23);
             this.CmpBusUVLOBSyncLED.TabIndex = 124;
             // 
             // CmpBusUVLOBSyncLabel
             // 
-            this.CmpBusUVLOBSyncLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 6.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.CmpBusUVLOBSyncLabel.Location = new System.Drawing.Point(90, 344);
             this.CmpBusUVLOBSyncLabel.Name = "CmpBusUVLOBSyncLabel";
             this.CmpBusUVLOBSyncLabel.Size = new System.Drawing.Size(76, 14);
@@ -1544,19 +1166,13 @@ namespace BQ24153_6
             // 
             // CmpBusOVBstOVSyncLED
             // 
-            this.CmpBusOVBstOVSyncLED.BezelColor = System.Drawing.Color.Black;
-            this.CmpBusOVBstOVSyncLED.HighLightColor = System.Drawing.Color.WhiteSmoke;
-            this.CmpBusOVBstOVSyncLED.LedColorOff = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(96)))), ((int)(((byte)(0)))));
-            this.CmpBusOVBstOVSyncLED.LEDColorOn = System.Drawing.Color.Lime;
             this.CmpBusOVBstOVSyncLED.Location = new System.Drawing.Point(38, 320);
-            this.CmpBusOVBstOVSyncLED.Mode = LEDControl.LEDControl.ItemModes.Off;
             this.CmpBusOVBstOVSyncLED.Name = "CmpBusOVBstOVSyncLED";
             this.CmpBusOVBstOVSyncLED.Size = new System.Drawing.Size(23, 23);
             this.CmpBusOVBstOVSyncLED.TabIndex = 126;
             // 
             // CmpBusOVBstOVSyncLabel
             // 
-            this.CmpBusOVBstOVSyncLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 6.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.CmpBusOVBstOVSyncLabel.Location = new System.Drawing.Point(12, 344);
             this.CmpBusOVBstOVSyncLabel.Name = "CmpBusOVBstOVSyncLabel";
             this.CmpBusOVBstOVSyncLabel.Size = new System.Drawing.Size(76, 14);
@@ -1566,19 +1182,13 @@ namespace BQ24153_6
             // 
             // CmpBatShortSyncLED
             // 
-            this.CmpBatShortSyncLED.BezelColor = System.Drawing.Color.Black;
-            this.CmpBatShortSyncLED.HighLightColor = System.Drawing.Color.WhiteSmoke;
-            this.CmpBatShortSyncLED.LedColorOff = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(96)))), ((int)(((byte)(0)))));
-            this.CmpBatShortSyncLED.LEDColorOn = System.Drawing.Color.Lime;
             this.CmpBatShortSyncLED.Location = new System.Drawing.Point(584, 364);
-            this.CmpBatShortSyncLED.Mode = LEDControl.LEDControl.ItemModes.Off;
             this.CmpBatShortSyncLED.Name = "CmpBatShortSyncLED";
             this.CmpBatShortSyncLED.Size = new System.Drawing.Size(23, 23);
             this.CmpBatShortSyncLED.TabIndex = 128;
             // 
             // CmpBatShortSyncLabel
             // 
-            this.CmpBatShortSyncLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 6.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.CmpBatShortSyncLabel.Location = new System.Drawing.Point(558, 388);
             this.CmpBatShortSyncLabel.Name = "CmpBatShortSyncLabel";
             this.CmpBatShortSyncLabel.Size = new System.Drawing.Size(76, 14);
@@ -1605,12 +1215,12 @@ namespace BQ24153_6
         "Output Data (0x26)",
         "Output Data (0x27)",
         "Output Data (0x28)"};
-            this.OutputDataRegs.Size = new System.Drawing.Size(420, 198);
+            this.OutputDataRegs.Size = new System.Drawing.Size(420, 218);
             this.OutputDataRegs.TabIndex = 130;
             // 
             // ReadAll
             // 
-            this.ReadAll.Location = new System.Drawing.Point(12, 616);
+            this.ReadAll.Location = new System.Drawing.Point(12, 636);
             this.ReadAll.Name = "ReadAll";
             this.ReadAll.Size = new System.Drawing.Size(75, 23);
             this.ReadAll.TabIndex = 131;
@@ -1619,7 +1229,7 @@ namespace BQ24153_6
             // 
             // RevertAll
             // 
-            this.RevertAll.Location = new System.Drawing.Point(93, 616);
+            this.RevertAll.Location = new System.Drawing.Point(93, 636);
             this.RevertAll.Name = "RevertAll";
             this.RevertAll.Size = new System.Drawing.Size(75, 23);
             this.RevertAll.TabIndex = 132;
@@ -1628,7 +1238,7 @@ namespace BQ24153_6
             // 
             // WriteAll
             // 
-            this.WriteAll.Location = new System.Drawing.Point(174, 616);
+            this.WriteAll.Location = new System.Drawing.Point(174, 636);
             this.WriteAll.Name = "WriteAll";
             this.WriteAll.Size = new System.Drawing.Size(75, 23);
             this.WriteAll.TabIndex = 133;
@@ -1639,7 +1249,7 @@ namespace BQ24153_6
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(648, 650);
+            this.ClientSize = new System.Drawing.Size(648, 670);
             this.Controls.Add(this.WriteAll);
             this.Controls.Add(this.RevertAll);
             this.Controls.Add(this.ReadAll);

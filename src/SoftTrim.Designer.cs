@@ -52,7 +52,7 @@ namespace BQ24153_6
         "Soft Trim (0x0D)",
         "Soft Trim (0x0E)",
         "Soft Trim (0x0F)"};
-            this.SoftTrimRegs.Size = new System.Drawing.Size(420, 154);
+            this.SoftTrimRegs.Size = new System.Drawing.Size(420, 170);
             this.SoftTrimRegs.TabIndex = 0;
             // 
             // SoftTrimRegsLabel
@@ -67,7 +67,7 @@ namespace BQ24153_6
             // 
             // ReadAll
             // 
-            this.ReadAll.Location = new System.Drawing.Point(12, 188);
+            this.ReadAll.Location = new System.Drawing.Point(12, 206);
             this.ReadAll.Name = "ReadAll";
             this.ReadAll.Size = new System.Drawing.Size(75, 23);
             this.ReadAll.TabIndex = 2;
@@ -76,7 +76,7 @@ namespace BQ24153_6
             // 
             // RevertAll
             // 
-            this.RevertAll.Location = new System.Drawing.Point(93, 188);
+            this.RevertAll.Location = new System.Drawing.Point(93, 206);
             this.RevertAll.Name = "RevertAll";
             this.RevertAll.Size = new System.Drawing.Size(75, 23);
             this.RevertAll.TabIndex = 3;
@@ -85,7 +85,7 @@ namespace BQ24153_6
             // 
             // WriteAll
             // 
-            this.WriteAll.Location = new System.Drawing.Point(174, 188);
+            this.WriteAll.Location = new System.Drawing.Point(174, 206);
             this.WriteAll.Name = "WriteAll";
             this.WriteAll.Size = new System.Drawing.Size(75, 23);
             this.WriteAll.TabIndex = 4;
@@ -98,7 +98,7 @@ namespace BQ24153_6
             this.EEPROMRegs.DisplayRegValues = true;
             this.EEPROMRegs.EnableReadButtons = true;
             this.EEPROMRegs.EnableWriteButtons = true;
-            this.EEPROMRegs.Location = new System.Drawing.Point(12, 240);
+            this.EEPROMRegs.Location = new System.Drawing.Point(12, 258);
             this.EEPROMRegs.Name = "EEPROMRegs";
             this.EEPROMRegs.RegCount = 7;
             this.EEPROMRegs.RegNames = new string[] {
@@ -109,13 +109,13 @@ namespace BQ24153_6
         "EEPROM (0x2D)",
         "EEPROM (0x2E)",
         "EEPROM (0x2F)"};
-            this.EEPROMRegs.Size = new System.Drawing.Size(420, 154);
+            this.EEPROMRegs.Size = new System.Drawing.Size(420, 170);
             this.EEPROMRegs.TabIndex = 5;
             // 
             // EEPROMRegsLabel
             // 
             this.EEPROMRegsLabel.AutoSize = true;
-            this.EEPROMRegsLabel.Location = new System.Drawing.Point(12, 222);
+            this.EEPROMRegsLabel.Location = new System.Drawing.Point(12, 240);
             this.EEPROMRegsLabel.Name = "EEPROMRegsLabel";
             this.EEPROMRegsLabel.Size = new System.Drawing.Size(200, 13);
             this.EEPROMRegsLabel.TabIndex = 6;
@@ -123,7 +123,7 @@ namespace BQ24153_6
             // 
             // EEPROMReadAll
             // 
-            this.EEPROMReadAll.Location = new System.Drawing.Point(12, 398);
+            this.EEPROMReadAll.Location = new System.Drawing.Point(12, 434);
             this.EEPROMReadAll.Name = "EEPROMReadAll";
             this.EEPROMReadAll.Size = new System.Drawing.Size(75, 23);
             this.EEPROMReadAll.TabIndex = 7;
@@ -132,7 +132,7 @@ namespace BQ24153_6
             // 
             // EEPROMRevertAll
             // 
-            this.EEPROMRevertAll.Location = new System.Drawing.Point(93, 398);
+            this.EEPROMRevertAll.Location = new System.Drawing.Point(93, 434);
             this.EEPROMRevertAll.Name = "EEPROMRevertAll";
             this.EEPROMRevertAll.Size = new System.Drawing.Size(75, 23);
             this.EEPROMRevertAll.TabIndex = 8;
@@ -141,7 +141,7 @@ namespace BQ24153_6
             // 
             // EEPROMWriteAll
             // 
-            this.EEPROMWriteAll.Location = new System.Drawing.Point(174, 398);
+            this.EEPROMWriteAll.Location = new System.Drawing.Point(174, 434);
             this.EEPROMWriteAll.Name = "EEPROMWriteAll";
             this.EEPROMWriteAll.Size = new System.Drawing.Size(75, 23);
             this.EEPROMWriteAll.TabIndex = 9;
@@ -150,7 +150,7 @@ namespace BQ24153_6
             // 
             // EEPROMCopy
             // 
-            this.EEPROMCopy.Location = new System.Drawing.Point(255, 398);
+            this.EEPROMCopy.Location = new System.Drawing.Point(255, 434);
             this.EEPROMCopy.Name = "EEPROMCopy";
             this.EEPROMCopy.Size = new System.Drawing.Size(120, 23);
             this.EEPROMCopy.TabIndex = 10;
@@ -160,7 +160,7 @@ namespace BQ24153_6
             // DigTest
             // 
             this.DigTest.AutoSize = true;
-            this.DigTest.Location = new System.Drawing.Point(12, 432);
+            this.DigTest.Location = new System.Drawing.Point(12, 468);
             this.DigTest.Name = "DigTest";
             this.DigTest.Size = new System.Drawing.Size(110, 17);
             this.DigTest.TabIndex = 11;
@@ -170,7 +170,7 @@ namespace BQ24153_6
             // UseSoftTrim
             // 
             this.UseSoftTrim.AutoSize = true;
-            this.UseSoftTrim.Location = new System.Drawing.Point(120, 432);
+            this.UseSoftTrim.Location = new System.Drawing.Point(120, 468);
             this.UseSoftTrim.Name = "UseSoftTrim";
             this.UseSoftTrim.Size = new System.Drawing.Size(110, 17);
             this.UseSoftTrim.TabIndex = 12;
@@ -181,7 +181,7 @@ namespace BQ24153_6
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(444, 460);
+            this.ClientSize = new System.Drawing.Size(444, 496);
             this.Controls.Add(this.UseSoftTrim);
             this.Controls.Add(this.DigTest);
             this.Controls.Add(this.EEPROMCopy);

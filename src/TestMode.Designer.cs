@@ -62,12 +62,12 @@ namespace BQ24153_6
             this.TestModeRegs.RegNames = new string[] {
         "Test Mode (0x07)",
         "Test Mode (0x08)"};
-            this.TestModeRegs.Size = new System.Drawing.Size(420, 44);
+            this.TestModeRegs.Size = new System.Drawing.Size(420, 50);
             this.TestModeRegs.TabIndex = 0;
             // 
             // ReadAll
             // 
-            this.ReadAll.Location = new System.Drawing.Point(12, 62);
+            this.ReadAll.Location = new System.Drawing.Point(12, 68);
             this.ReadAll.Name = "ReadAll";
             this.ReadAll.Size = new System.Drawing.Size(75, 23);
             this.ReadAll.TabIndex = 1;
@@ -76,7 +76,7 @@ namespace BQ24153_6
             // 
             // RevertAll
             // 
-            this.RevertAll.Location = new System.Drawing.Point(93, 62);
+            this.RevertAll.Location = new System.Drawing.Point(93, 68);
             this.RevertAll.Name = "RevertAll";
             this.RevertAll.Size = new System.Drawing.Size(75, 23);
             this.RevertAll.TabIndex = 2;
@@ -85,7 +85,7 @@ namespace BQ24153_6
             // 
             // WriteAll
             // 
-            this.WriteAll.Location = new System.Drawing.Point(174, 62);
+            this.WriteAll.Location = new System.Drawing.Point(174, 68);
             this.WriteAll.Name = "WriteAll";
             this.WriteAll.Size = new System.Drawing.Size(75, 23);
             this.WriteAll.TabIndex = 3;
@@ -95,7 +95,7 @@ namespace BQ24153_6
             // DigTest
             // 
             this.DigTest.AutoSize = true;
-            this.DigTest.Location = new System.Drawing.Point(270, 66);
+            this.DigTest.Location = new System.Drawing.Point(270, 72);
             this.DigTest.Name = "DigTest";
             this.DigTest.Size = new System.Drawing.Size(110, 17);
             this.DigTest.TabIndex = 4;
@@ -105,7 +105,7 @@ namespace BQ24153_6
             // SoftTrim
             // 
             this.SoftTrim.AutoSize = true;
-            this.SoftTrim.Location = new System.Drawing.Point(350, 66);
+            this.SoftTrim.Location = new System.Drawing.Point(350, 72);
             this.SoftTrim.Name = "SoftTrim";
             this.SoftTrim.Size = new System.Drawing.Size(110, 17);
             this.SoftTrim.TabIndex = 5;
@@ -120,7 +120,7 @@ namespace BQ24153_6
             this.groupBox1.Controls.Add(this.HighState);
             this.groupBox1.Controls.Add(this.LowState);
             this.groupBox1.Controls.Add(this.ClearMemory);
-            this.groupBox1.Location = new System.Drawing.Point(12, 96);
+            this.groupBox1.Location = new System.Drawing.Point(12, 102);
             this.groupBox1.Name = "groupBox1";
             this.groupBox1.Size = new System.Drawing.Size(200, 110);
             this.groupBox1.TabIndex = 6;
@@ -206,7 +206,7 @@ namespace BQ24153_6
             this.groupBox2.Controls.Add(this.AutoUpdateAddress);
             this.groupBox2.Controls.Add(this.AutoUpdateCountLabel);
             this.groupBox2.Controls.Add(this.AutoUpdateCount);
-            this.groupBox2.Location = new System.Drawing.Point(224, 96);
+            this.groupBox2.Location = new System.Drawing.Point(224, 102);
             this.groupBox2.Name = "groupBox2";
             this.groupBox2.Size = new System.Drawing.Size(208, 110);
             this.groupBox2.TabIndex = 13;
@@ -341,7 +341,7 @@ namespace BQ24153_6
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(444, 218);
+            this.ClientSize = new System.Drawing.Size(444, 224);
             this.Controls.Add(this.groupBox2);
             this.Controls.Add(this.groupBox1);
             this.Controls.Add(this.SoftTrim);

@@ -315,7 +315,7 @@ namespace TI_Controls.Registers
         {
             if (cells == null)
                 return;
-            int row = Math.Max(14, Math.Min(18 + vertical_padding, (Height - 2) / Math.Max(1, reg_count)));
+            int row = Math.Max(22, Math.Min(18 + vertical_padding, (Height - 2) / Math.Max(1, reg_count)));
             int cell = row - 2;
             int pitch = cell + horizontal_padding / 2;
             int value_width = display_reg_values ? TextRenderer.MeasureText("0xFF", Font).Width + 4 : 0;
@@ -337,11 +337,11 @@ namespace TI_Controls.Registers
                 values[reg].SetBounds(x, y, value_width, cell);
                 x += value_width;
                 read_buttons[reg].Visible = enable_read_buttons;
-                read_buttons[reg].SetBounds(x, y, button_width, cell);
+                read_buttons[reg].SetBounds(x, y, button_width, row);
                 if (enable_read_buttons)
                     x += button_width;
                 write_buttons[reg].Visible = enable_write_buttons;
-                write_buttons[reg].SetBounds(x, y, button_width, cell);
+                write_buttons[reg].SetBounds(x, y, button_width, row);
             }
         }
 

@@ -14,7 +14,7 @@ using Xunit;
 namespace BQ24153_6.Tests
 {
     /// <summary>
-    /// Starts the program as Program.Main does, on one long-lived UI thread, with the stand-in chip
+    /// Starts the program as Program.Main does, on a UI thread of its own, with the stand-in chip
     /// holding the test's register values (SAA_REGISTERS). Form2 is closed as a user would, then
     /// the test's body runs on the UI thread; the dialogs that the body opens are answered from
     /// Answers, in order: a button text for a message box, a path for a file dialog, a Color for a
@@ -22,35 +22,13 @@ namespace BQ24153_6.Tests
     /// </summary>
     public class App
     {
-        private static readonly Thread ui;
-        private static readonly Queue<Action> work = new Queue<Action>();
-
-        static App()
-        {
-            ui = new Thread(() =>
-            {
-                for (;;)
-                {
-                    Action next;
-                    lock (work)
-                    {
-                        while (work.Count == 0)
-                            System.Threading.Monitor.Wait(work);
-                        next = work.Dequeue();
-                    }
-                    next();
-                }
-            });
-            ui.IsBackground = true;
-            ui.SetApartmentState(ApartmentState.STA);
-            ui.Start();
-        }
-
         public readonly Queue<object> Answers = new Queue<object>();
         public readonly List<string> Messages = new List<string>();
         public BQ24153_6_8 Form;
         private Exception failure;
         private bool form2_closed, body_done;
+        private Form dialog;
+        private int dialog_idles;
 
         /// <summary>
         /// Chip registers from 0x00, as the SAA_REGISTERS file holds them.
@@ -62,12 +40,11 @@ namespace BQ24153_6.Tests
             File.WriteAllText(file, string.Join(" ", registers.Select(b => b.ToString("X2"))));
             Environment.SetEnvironmentVariable("SAA_REGISTERS", file);
             ManualResetEvent done = new ManualResetEvent(false);
-            lock (work)
-            {
-                work.Enqueue(() => app.Start(args, body, done));
-                System.Threading.Monitor.Pulse(work);
-            }
-            Assert.True(done.WaitOne(120000), "the program did not finish");
+            Thread ui = new Thread(() => app.Start(args, body, done));
+            ui.IsBackground = true;
+            ui.SetApartmentState(ApartmentState.STA);
+            ui.Start();
+            Assert.True(done.WaitOne(60000), "the program did not finish");
             File.Delete(file);
             if (app.failure != null)
                 throw new Exception("in the program: " + app.failure, app.failure);
@@ -84,6 +61,9 @@ namespace BQ24153_6.Tests
             try
             {
                 Program.Main(args);
+            }
+            catch (Finished)
+            {
             }
             catch (Exception e)
             {
@@ -102,8 +82,7 @@ namespace BQ24153_6.Tests
         private void Fail(Exception e)
         {
             failure = failure ?? e;
-            if (Form != null)
-                Form.Close();
+            throw new Finished();
         }
 
         private void Idle(Action<App> body)
@@ -116,13 +95,19 @@ namespace BQ24153_6.Tests
                     form2_closed = true;
                     return;
                 }
-                if (f.Modal && !(f is Form2))
+                if (f.Modal && !(f is Form2) && f.Visible)
                 {
-                    Answer(f);
+                    // A dialog is answered once its own message loop runs, on a later idle.
+                    if (f != dialog)
+                        dialog_idles = 0;
+                    dialog = f;
+                    if (++dialog_idles == 3)
+                        Answer(f);
                     return;
                 }
             }
-            if (form2_closed && Form == null)
+            // The body runs from the main loop, once BQ2415x11_Shown_2 has returned from Form2.
+            if (form2_closed && Form == null && !new System.Diagnostics.StackTrace().GetFrames().Any(frame => frame.GetMethod().Name == "ShowDialog"))
             {
                 Form = Application.OpenForms.OfType<BQ24153_6_8>().First();
                 try
@@ -135,7 +120,14 @@ namespace BQ24153_6.Tests
                     failure = failure ?? e;
                 }
                 Form.Close();
+                // Under Mono a second message loop in one process may go on after its main form
+                // closed, so the loop is left this way.
+                throw new Finished();
             }
+        }
+
+        private class Finished : Exception
+        {
         }
 
         private void Answer(Form dialog)
@@ -212,6 +204,22 @@ namespace BQ24153_6.Tests
         public byte Chip(int reg)
         {
             return Field<byte[]>(Get<object>("usb"), "registers")[reg];
+        }
+
+        public void SetChip(int reg, byte value)
+        {
+            Field<byte[]>(Get<object>("usb"), "registers")[reg] = value;
+        }
+
+        /// <summary>
+        /// Opens the Tools menu, as the user does, and clicks one of its items.
+        /// </summary>
+        public void Tools(string item)
+        {
+            ToolStripMenuItem tools = Get<ToolStripMenuItem>("toolsToolStripMenuItem");
+            tools.ShowDropDown();
+            Get<ToolStripMenuItem>(item).PerformClick();
+            tools.HideDropDown();
         }
 
         public void Click(string menu_or_button)
