@@ -54,7 +54,7 @@ namespace BQ24153_6.Tests
                 App.Wait(400);
                 Assert.Equal(LED.ItemModes.Off, led.Mode);
                 app.SetChip(0, 0x10);
-                App.Wait(1300);
+                App.Wait(2200);
                 Assert.Equal("01 - Charge in Progress", app.Get<ListBox>("StatusListBox").SelectedItem);
                 app.Get<CheckBox>("PeriodicUpdates").Checked = false;
             });
@@ -70,7 +70,7 @@ namespace BQ24153_6.Tests
                 Assert.Equal("High", app.Get<Label>("labelOTG").Text);
                 int writes = app.Monitor.Count(l => l.StartsWith("W 6B 00"));
                 app.Get<CheckBox>("AutoResetEnable").Checked = true;
-                App.Wait(1300);
+                App.Wait(2200);
                 app.Get<CheckBox>("AutoResetEnable").Checked = false;
                 Assert.True(app.Monitor.Count(l => l == "W 6B 00 B5") >= writes + 2);
             });

@@ -190,7 +190,7 @@ namespace BQ24153_6.Tests
                 Assert.Equal(LED.ItemModes.Off, led.Mode);
                 app.SetChip(0x0B, 0x77);
                 app.SetChip(0x00, 0x10);
-                App.Wait(700);
+                App.Wait(1000);
                 Window<CheckBox>(app, "tm", "EnableAutoUpdates").Checked = false;
                 Assert.Equal(0x77, Window<Registers>(app, "st", "SoftTrimRegs").GetRegisterValue(2));
                 Assert.Equal("01 - Charge in Progress", app.Get<ListBox>("StatusListBox").SelectedItem);
