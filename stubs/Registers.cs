@@ -127,13 +127,13 @@ namespace TI_Controls.Registers
         public bool Bit_Bold
         {
             get { return bit_bold; }
-            set { bit_bold = value; Build(); }
+            set { bit_bold = value; StyleCells(); }
         }
 
         public bool Border_3D
         {
             get { return border_3d; }
-            set { border_3d = value; Build(); }
+            set { border_3d = value; StyleCells(); }
         }
 
         public bool HighlightRowColumn { get; set; }
@@ -256,13 +256,7 @@ namespace TI_Controls.Registers
                     int b = bit;
                     states[reg, bit] = BitStates.Z;
                     linked[reg, bit] = new List<Control>();
-                    Label cell = new Label
-                    {
-                        Name = "Bit" + reg + "_" + bit,
-                        TextAlign = ContentAlignment.MiddleCenter,
-                        BorderStyle = border_3d ? BorderStyle.Fixed3D : BorderStyle.FixedSingle,
-                        Font = new Font(Font, bit_bold ? FontStyle.Bold : FontStyle.Regular)
-                    };
+                    Label cell = new Label { Name = "Bit" + reg + "_" + bit, TextAlign = ContentAlignment.MiddleCenter };
                     cell.Click += (s, e) => BitClicked?.Invoke(this, new BitEvent(r, b));
                     cell.MouseEnter += (s, e) => EnterBit(r, b);
                     cell.MouseLeave += (s, e) => LeaveBit(r, b);
@@ -273,6 +267,7 @@ namespace TI_Controls.Registers
             ShowNames();
             for (int reg = 0; reg < reg_count; reg++)
                 ShowRegister(reg);
+            StyleCells();
             PaintAll();
             ResumeLayout(false);
             Arrange();
@@ -356,6 +351,15 @@ namespace TI_Controls.Registers
             for (int bit = 0; bit < bit_count; bit++)
                 cells[reg, bit].Text = states[reg, bit] == BitStates.High ? "1" : states[reg, bit] == BitStates.Low ? "0" : "";
             values[reg].Text = "0x" + GetRegisterValue(reg).ToString("X2");
+        }
+
+        private void StyleCells()
+        {
+            foreach (Label cell in cells)
+            {
+                cell.BorderStyle = border_3d ? BorderStyle.Fixed3D : BorderStyle.FixedSingle;
+                cell.Font = new Font(Font, bit_bold ? FontStyle.Bold : FontStyle.Regular);
+            }
         }
 
         private void PaintAll()
