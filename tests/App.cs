@@ -178,16 +178,17 @@ namespace BQ24153_6.Tests
         }
 
         /// <summary>
-        /// Lets the message loop run, timers included, for that long.
+        /// Lets the message loop run, timers included, until the condition holds or 5 s have passed.
         /// </summary>
-        public static void Wait(int milliseconds)
+        public static bool WaitFor(Func<bool> condition)
         {
-            DateTime end = DateTime.Now.AddMilliseconds(milliseconds);
-            while (DateTime.Now < end)
+            DateTime end = DateTime.Now.AddSeconds(5);
+            while (!condition() && DateTime.Now < end)
             {
                 Application.DoEvents();
                 Thread.Sleep(10);
             }
+            return condition();
         }
 
         /// <summary>

@@ -51,11 +51,9 @@ namespace BQ24153_6.Tests
                 LED led = app.Get<LED>("PeriodicStrobeLED");
                 app.Get<CheckBox>("PeriodicUpdates").Checked = true;
                 Assert.Equal(LED.ItemModes.On, led.Mode);
-                App.Wait(400);
-                Assert.Equal(LED.ItemModes.Off, led.Mode);
+                Assert.True(App.WaitFor(() => led.Mode == LED.ItemModes.Off));
                 app.SetChip(0, 0x10);
-                App.Wait(2200);
-                Assert.Equal("01 - Charge in Progress", app.Get<ListBox>("StatusListBox").SelectedItem);
+                Assert.True(App.WaitFor(() => (string)app.Get<ListBox>("StatusListBox").SelectedItem == "01 - Charge in Progress"));
                 app.Get<CheckBox>("PeriodicUpdates").Checked = false;
             });
         }
@@ -70,9 +68,8 @@ namespace BQ24153_6.Tests
                 Assert.Equal("High", app.Get<Label>("labelOTG").Text);
                 int writes = app.Monitor.Count(l => l.StartsWith("W 6B 00"));
                 app.Get<CheckBox>("AutoResetEnable").Checked = true;
-                App.Wait(2200);
+                Assert.True(App.WaitFor(() => app.Monitor.Count(l => l == "W 6B 00 B5") >= writes + 2));
                 app.Get<CheckBox>("AutoResetEnable").Checked = false;
-                Assert.True(app.Monitor.Count(l => l == "W 6B 00 B5") >= writes + 2);
             });
         }
 

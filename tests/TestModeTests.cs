@@ -186,14 +186,12 @@ namespace BQ24153_6.Tests
                 Window<CheckBox>(app, "tm", "EnableAutoUpdates").Checked = true;
                 Assert.Equal(LED.ItemModes.On, led.Mode);
                 Assert.True(Window<NumericUpDown>(app, "tm", "AutoUpdateCount").Enabled);
-                App.Wait(200);
-                Assert.Equal(LED.ItemModes.Off, led.Mode);
+                Assert.True(App.WaitFor(() => led.Mode == LED.ItemModes.Off));
                 app.SetChip(0x0B, 0x77);
                 app.SetChip(0x00, 0x10);
-                App.Wait(1000);
-                Window<CheckBox>(app, "tm", "EnableAutoUpdates").Checked = false;
-                Assert.Equal(0x77, Window<Registers>(app, "st", "SoftTrimRegs").GetRegisterValue(2));
+                Assert.True(App.WaitFor(() => Window<Registers>(app, "st", "SoftTrimRegs").GetRegisterValue(2) == 0x77));
                 Assert.Equal("01 - Charge in Progress", app.Get<ListBox>("StatusListBox").SelectedItem);
+                Window<CheckBox>(app, "tm", "EnableAutoUpdates").Checked = false;
                 Assert.False(Window<NumericUpDown>(app, "tm", "AutoUpdateCount").Enabled);
             });
         }
