@@ -72,9 +72,13 @@ namespace BQ24153_6.Tests
             finally
             {
                 Application.Idle -= on_idle;
-                Application.ThreadException -= on_error;
+                // What the run left queued is handled before its windows go, so the next run on
+                // this thread starts clean.
+                Application.DoEvents();
                 foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
                     f.Dispose();
+                Application.DoEvents();
+                Application.ThreadException -= on_error;
                 done.Set();
             }
         }
