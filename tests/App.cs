@@ -72,8 +72,8 @@ namespace BQ24153_6.Tests
             finally
             {
                 Application.Idle -= on_idle;
-                // What the run left queued is handled before its windows go, so the next run on
-                // this thread starts clean.
+                // What the run left queued is handled before its windows go, so that nothing of
+                // it reaches the next run.
                 Application.DoEvents();
                 foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
                     f.Dispose();
