@@ -803,7 +803,7 @@ namespace BQ24153_6
             // re-selecting the current entry causes no I2C traffic.
             if ((current_val & 7) != new_val)
             {
-                setRegWithNewValue(4, new_val, 0, 0x70);
+                setRegWithNewValue(4, new_val, 0, 0x78);
                 UpdateShadow(4, false);
             }
         }
@@ -928,7 +928,7 @@ namespace BQ24153_6
         private void ChargeCurrentFillSelectionList()
         {
             // The selection is saved because Items.Clear resets it, and it is restored after the
-            // list is rebuilt.
+            // list is rebuilt when the rebuilt list still holds it.
             int selected_item = ChargeCurrentComboBox.SelectedIndex;
 
             ChargeCurrentComboBox.Items.Clear();
@@ -966,7 +966,14 @@ namespace BQ24153_6
                     }
                 }
             }
-            ChargeCurrentComboBox.SelectedIndex = selected_item;
+            try
+            {
+                ChargeCurrentComboBox.SelectedIndex = selected_item;
+            }
+            catch
+            {
+
+            }
         }
 
         private void TerminationCurrentFillSelectionList()

@@ -516,6 +516,7 @@ namespace BQ24153_6
             // 
             // DeviceAddress
             // 
+            this.DeviceAddress.MaxLength = 2;
             this.DeviceAddress.Name = "DeviceAddress";
             this.DeviceAddress.Size = new System.Drawing.Size(25, 25);
             this.DeviceAddress.Text = "6B";

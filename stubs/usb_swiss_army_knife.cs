@@ -51,6 +51,12 @@ namespace ClassLibrary1
             get { return true; }
         }
 
+        /// <summary>
+        /// The stand-in's own value, as it has no taskbar entry: under Mono, setting the form's
+        /// property recreates the window, which then shows again.
+        /// </summary>
+        public new bool ShowInTaskbar { get; set; }
+
         public xUSBProtocol.xUSBProtocol.BusSpeed bus_speed
         {
             get { return speed; }

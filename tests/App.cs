@@ -245,6 +245,15 @@ namespace BQ24153_6.Tests
         }
 
         /// <summary>
+        /// Types a key into a control as the keyboard does (WM_CHAR).
+        /// </summary>
+        public static void Type(Control c, char key)
+        {
+            Message m = Message.Create(c.Handle, 0x0102, (IntPtr)key, IntPtr.Zero);
+            c.GetType().GetMethod("WndProc", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(c, new object[] { m });
+        }
+
+        /// <summary>
         /// A bit cell of a register grid.
         /// </summary>
         public static Label Cell(Control grid, int reg, int bit)

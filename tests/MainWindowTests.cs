@@ -112,6 +112,20 @@ namespace BQ24153_6.Tests
         }
 
         [Fact]
+        public void BQ24156A_9KeepsTheFourBitChargeCurrentField()
+        {
+            App.Run(new byte[] { 0x35, 0x8C, 0x8E, 0x51, 0x4A, 0x0A, 0x74 }, new[] { "BQ24156A_9" }, app =>
+            {
+                app.Get<ComboBox>("TerminationCurrentComboBox").SelectedIndex = 0;
+                Assert.Equal(0x48, app.Chip(4));
+                Assert.Equal(9, app.Get<ComboBox>("ChargeCurrentComboBox").SelectedIndex);
+                app.Get<ComboBox>("ChargeCurrentComboBox").SelectedIndex = 10;
+                app.Get<ComboBox>("RSenseComboBox").SelectedIndex = 0;
+                Assert.Equal(8, app.Get<ComboBox>("ChargeCurrentComboBox").Items.Count);
+            });
+        }
+
+        [Fact]
         public void ChipValuesSelectTheMatchingEntries()
         {
             App.Run(new byte[] { 0x35, 0x6C, 0xFE, 0x51, 0x75, 0x0F, 0x2D }, none, app =>
@@ -193,6 +207,10 @@ namespace BQ24153_6.Tests
                 app.Get<ToolStripTextBox>("DeviceAddress").Text = "";
                 app.Click("btnChargerReset");
                 Assert.Contains("W 6A 04 B1", app.Monitor);
+                app.Get<ToolStripTextBox>("DeviceAddress").Text = "6B";
+                app.Get<ToolStripTextBox>("DeviceAddress").SelectionStart = 2;
+                App.Type(app.Get<ToolStripTextBox>("DeviceAddress").TextBox, 'a');
+                Assert.Equal("6B", app.Get<ToolStripTextBox>("DeviceAddress").Text);
             });
         }
 
@@ -217,7 +235,20 @@ namespace BQ24153_6.Tests
                 Assert.True(monitor.Visible);
                 app.Tools("showI2CCommandMonitorToolStripMenuItem");
                 Assert.False(monitor.Visible);
+                Assert.False(Mapped(monitor));
+                app.Tools("showI2CCommandMonitorToolStripMenuItem");
+                Assert.True(Mapped(monitor));
             });
+        }
+
+        /// <summary>
+        /// Whether the form's window is on the screen, as Mono's own window record says.
+        /// </summary>
+        private static bool Mapped(Form form)
+        {
+            System.Type hwnd = typeof(Form).Assembly.GetType("System.Windows.Forms.Hwnd");
+            object window = hwnd.GetMethod("ObjectFromHandle").Invoke(null, new object[] { form.Handle });
+            return (bool)hwnd.GetProperty("Mapped").GetValue(window);
         }
 
         [Fact]
