@@ -896,13 +896,13 @@ namespace BQ24153_6
             // enable test mode
             tm.TestModeRegs.SetBitState(0x01, 7, TI_Controls.Registers.Registers.BitStates.SetHigh);
 
-            // Writes register 1 with bit 7 forced on, ORed with the shadow copy so its other bits
-            // keep their last known values.
+            // Writes the grid's register 1 (0x08, through the grid's offset) with bit 7 forced on,
+            // ORed with the shadow copy so its other bits keep their last known values.
             byte addr = (byte)i2c_address;
             RegistersTag rs = (RegistersTag)tm.TestModeRegs.Tag;
             byte to_send = 0x80;
             to_send |= rs.shadow[0x01];
-            usb.WriteI2CByte(addr, 1, to_send);
+            usb.WriteI2CByte(addr, (byte)(1 + rs.offset), to_send);
         }
 
         private void stReadAll_Click(object sender, EventArgs e)
@@ -1024,17 +1024,17 @@ namespace BQ24153_6
 
             usb.ExecuteUSBCommand(ref msg);
 
-            // Results are applied only when data[1] comes back 0. The loop uses its index as the
-            // absolute register number, so register i is taken from data[i + 2]. Addresses with no
-            // bank are skipped.
+            // Results are applied only when data[1] comes back 0. Register First Register + i is
+            // taken from data[i + 2]. Addresses with no bank are skipped.
             if (msg.data[1] == 0)
             {
                 for (int index = 0; index < (int)tm.AutoUpdateCount.Value; index++)
                 {
-                    TI_Controls.Registers.Registers the_regs = GetRegs(index);
+                    int abs_reg = (int)tm.AutoUpdateAddress.Value + index;
+                    TI_Controls.Registers.Registers the_regs = GetRegs(abs_reg);
                     if (the_regs != null)
                     {
-                        tmAutoUpdateData(the_regs, index, msg.data);
+                        tmAutoUpdateData(the_regs, abs_reg, msg.data[index + 2]);
                     }
                 }
             }
@@ -1064,14 +1064,14 @@ namespace BQ24153_6
             }
         }
 
-        private void tmAutoUpdateData(TI_Controls.Registers.Registers the_regs, int abs_reg, byte[] data)
+        private void tmAutoUpdateData(TI_Controls.Registers.Registers the_regs, int abs_reg, byte data)
         {
             RegistersTag rtag = (RegistersTag)the_regs.Tag;
             int rel_reg = abs_reg - rtag.offset;
 
             // The polled byte goes into the shadow before RevertReg is called for the same
             // relative register.
-            rtag.shadow[rel_reg] = data[abs_reg + 2];
+            rtag.shadow[rel_reg] = data;
             RevertReg(the_regs, rel_reg);
         }
 

@@ -515,6 +515,7 @@ namespace BQ24153_6
                 ReadAllRegs(st.SoftTrimRegs);
                 ReadAllRegs(st.EEPROMRegs);
                 ReadAllRegs(tm.TestModeRegs);
+                ReadAllRegs(od.OutputDataRegs);
                 SetSoftTrimEnabledState(tm.SoftTrim.Checked);
                 // Sets the dependent boxes' enabled state. Through GeneralCheckBox_Click, this
                 // also writes the deglitch box's bits from its current check state.
@@ -538,6 +539,8 @@ namespace BQ24153_6
                     tm.shadow_regs[0] &= 0x7F;
                     usb.WriteI2CByte((byte)la, 0x07, tm.shadow_regs[0]);
                 }
+                else
+                    enableTestModeToolStripMenuItem.Checked = true;
             }
         }
         #endregion

@@ -52,6 +52,7 @@ namespace BQ24153_6.Tests
                 app.Tools("enableTestModeToolStripMenuItem");
                 Assert.All(Windows(app), w => Assert.True(w.Visible));
                 Assert.Equal(0x4F, Window<Registers>(app, "st", "SoftTrimRegs").GetRegisterValue(6));
+                Assert.Equal(0x60, Window<Registers>(app, "od", "OutputDataRegs").GetRegisterValue(0));
 
                 app.Get<Form>("st").Close();
                 Assert.True(app.Get<Form>("st").Visible);
@@ -59,6 +60,9 @@ namespace BQ24153_6.Tests
                 app.Answers.Enqueue("Cancel");
                 app.Get<Form>("tm").Close();
                 Assert.True(app.Get<Form>("tm").Visible);
+                Assert.True(app.Get<ToolStripMenuItem>("enableTestModeToolStripMenuItem").Checked);
+                app.Answers.Enqueue("Cancel");
+                app.Tools("enableTestModeToolStripMenuItem");
                 Assert.True(app.Get<ToolStripMenuItem>("enableTestModeToolStripMenuItem").Checked);
 
                 app.Answers.Enqueue("OK");
@@ -193,6 +197,15 @@ namespace BQ24153_6.Tests
                 Assert.Equal("01 - Charge in Progress", app.Get<ListBox>("StatusListBox").SelectedItem);
                 Window<CheckBox>(app, "tm", "EnableAutoUpdates").Checked = false;
                 Assert.False(Window<NumericUpDown>(app, "tm", "AutoUpdateCount").Enabled);
+
+                Window<NumericUpDown>(app, "tm", "AutoUpdateAddress").Value = 0x07;
+                Window<NumericUpDown>(app, "tm", "AutoUpdateCount").Value = 2;
+                app.SetChip(0x08, 0x99);
+                app.SetChip(0x00, 0x25);
+                Window<CheckBox>(app, "tm", "EnableAutoUpdates").Checked = true;
+                Assert.True(App.WaitFor(() => Window<Registers>(app, "tm", "TestModeRegs").GetRegisterValue(1) == 0x99));
+                Assert.Equal(0x10, app.Get<Registers>("UserRegs").GetRegisterValue(0));
+                Window<CheckBox>(app, "tm", "EnableAutoUpdates").Checked = false;
             });
         }
 
@@ -204,7 +217,8 @@ namespace BQ24153_6.Tests
             {
                 app.Tools("enableTestModeToolStripMenuItem");
                 Window<Button>(app, "tm", "ClearMemory").PerformClick();
-                Assert.Equal(0xC8, app.Chip(0x01));
+                Assert.Equal(0xC8, app.Chip(0x08));
+                Assert.Equal(0x8C, app.Chip(0x01));
                 Assert.Equal(Registers.BitStates.High, Window<Registers>(app, "tm", "TestModeRegs").GetBitState(1, 7));
 
                 Window<CheckBox>(app, "tm", "DigTest").Checked = true;
