@@ -754,43 +754,43 @@ namespace BQ24153_6
                 if (script_lines[index1].ToUpper().StartsWith("SET_STATE"))
                 {
                     if (!Script_State(script_lines, index1))
-                        return;
+                        break;
                 }
                 else
                     if (script_lines[index1].ToUpper().StartsWith("STROBE"))
                 {
                     if (!Script_Strobe(script_lines, index1))
-                        return;
+                        break;
                 }
                 else
                     if (script_lines[index1].ToUpper().StartsWith("LOG_FILE"))
                 {
                     if (!Script_LogFile(script_lines, index1))
-                        return;
+                        break;
                 }
                 else
                     if (script_lines[index1].ToUpper().StartsWith("READ"))
                 {
                     if (!Script_Read(script_lines, index1))
-                        return;
+                        break;
                 }
                 else
                     if (script_lines[index1].ToUpper().StartsWith("WRITE"))
                 {
                     if (!Script_Write(script_lines, index1))
-                        return;
+                        break;
                 }
                 else
                     if (script_lines[index1].ToUpper().StartsWith("WAIT"))
                 {
                     if (!Script_Wait(script_lines, index1))
-                        return;
+                        break;
                 }
                 else
                     if (script_lines[index1].ToUpper().StartsWith("TEST_MODE") && enable_test_mode_option)
                 {
                     if (!Script_TestMode(script_lines, index1))
-                        return;
+                        break;
                 }
                 else
                     if (script_lines[index1] != "")

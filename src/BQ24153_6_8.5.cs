@@ -225,7 +225,7 @@ namespace BQ24153_6
 
 		private void ResetTimerNowButton_MouseEnter(object sender, System.EventArgs e)
 		{
-			UserRegs.ModifyBitColor(1, 5, Registers.BitColor.primary);
+			UserRegs.ModifyBitColor(0, 7, Registers.BitColor.primary);
 			FormStatusBar.Text = "Restarts the Reset Timer.";
 		}
 
