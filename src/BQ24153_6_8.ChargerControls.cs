@@ -63,7 +63,7 @@ namespace BQ24153_6
 		{
 			// The tooltip and highlight appear only for the ic values listed here. For other ic
 			// values nothing is highlighted.
-			if(ic == 53 || ic == 58 || ic == 57 || ic == 200)
+			if(ic == (int)device_type.BQ24153A || ic == (int)device_type.BQ24158 || ic == (int)device_type.BQ24157 || ic == (int)device_type.BQ24157L_400)
 			{
 				UserRegs.ModifyBitColor(1, 0, Registers.BitColor.primary);
 				FormStatusBar.Text = "Selects between the Boost Mode and the Charger Mode.";
@@ -424,7 +424,7 @@ namespace BQ24153_6
 						case 2: FormStatusBar.Text = "Bit 2 of the Fault Status Reporting Bits."; break;
 						// The boost status text is shown only for the listed ic values. For other
 						// values the bar keeps its previous text.
-						case 3: if(ic == 53 || ic == 58 || ic == 57 || ic == 200) FormStatusBar.Text = "The Boost Operation Status Bit.";  break;
+						case 3: if(ic == (int)device_type.BQ24153A || ic == (int)device_type.BQ24158 || ic == (int)device_type.BQ24157 || ic == (int)device_type.BQ24157L_400) FormStatusBar.Text = "The Boost Operation Status Bit.";  break;
 						case 4: FormStatusBar.Text = "Bit 0 of the Status Reporting Bits."; break;
 						case 5: FormStatusBar.Text = "Bit 1 of the Status Reporting Bits."; break;
 						case 6: FormStatusBar.Text = "STAT Pin Function Disable/Enable."; break;
@@ -434,7 +434,7 @@ namespace BQ24153_6
 				case 1:
 					switch(e.bit)
 					{
-						case 0: if(ic == 53 || ic == 57 || ic == 200) FormStatusBar.Text = "The Boost/Charger Select Bit."; break;
+						case 0: if(ic == (int)device_type.BQ24153A || ic == (int)device_type.BQ24157 || ic == (int)device_type.BQ24157L_400) FormStatusBar.Text = "The Boost/Charger Select Bit."; break;
 						case 1: FormStatusBar.Text = "The High Impedance Mode Select Bit."; break;
 						case 2: FormStatusBar.Text = "The Charger Enable/Disable Select bit."; break;
 						case 3: FormStatusBar.Text = "The Charger Reset Control Bit."; break;
@@ -447,8 +447,8 @@ namespace BQ24153_6
 				case 2:
 					switch(e.bit)
 					{
-						case 0: if(ic == 53 || ic == 57 || ic == 200) FormStatusBar.Text = "Enables and Disables USB On The Go Mode."; break;
-						case 1: if(ic == 53 || ic == 57 || ic == 200) FormStatusBar.Text = "Select the Polarity for the USB On The Go Pin."; break;
+						case 0: if(ic == (int)device_type.BQ24153A || ic == (int)device_type.BQ24157 || ic == (int)device_type.BQ24157L_400) FormStatusBar.Text = "Enables and Disables USB On The Go Mode."; break;
+						case 1: if(ic == (int)device_type.BQ24153A || ic == (int)device_type.BQ24157 || ic == (int)device_type.BQ24157L_400) FormStatusBar.Text = "Select the Polarity for the USB On The Go Pin."; break;
 						case 2: FormStatusBar.Text = "Bit 0 of the Battery Voltage Regulation Selection Bit Field."; break;
 						case 3: FormStatusBar.Text = "Bit 1 of the Battery Voltage Regulation Selection Bit Field."; break;
 						case 4: FormStatusBar.Text = "Bit 2 of the Battery Voltage Regulation Selection Bit Field."; break;
@@ -465,10 +465,10 @@ namespace BQ24153_6
 						case 2: FormStatusBar.Text = "Bit 2 of the Termination Current Sense Bit Field."; break;
 						// For the listed ic values the charge current field starts at bit 4, so
 						// bit 3 has no text. For other values the field starts at bit 3.
-						case 3: if(ic == 53 || ic == 57 || ic == 200) FormStatusBar.Text = ""; else FormStatusBar.Text = "Bit 0 of the Charge Current Sense Bit Field."; break;
-						case 4: if(ic == 53 || ic == 57 || ic == 200) FormStatusBar.Text = "Bit 0 of the Charge Current Sense Bit Field."; else FormStatusBar.Text = "Bit 1 of the Charge Current Sense Bit Field."; break;
-						case 5: if(ic == 53 || ic == 57 || ic == 200) FormStatusBar.Text = "Bit 1 of the Charge Current Sense Bit Field."; else FormStatusBar.Text = "Bit 2 of the Charge Current Sense Bit Field."; break;
-						case 6: if(ic == 53 || ic == 57 || ic == 200) FormStatusBar.Text = "Bit 2 of the Charge Current Sense Bit Field."; else FormStatusBar.Text = "Bit 3 of the Charge Current Sense Bit Field."; break;
+						case 3: if(ic == (int)device_type.BQ24153A || ic == (int)device_type.BQ24157 || ic == (int)device_type.BQ24157L_400) FormStatusBar.Text = ""; else FormStatusBar.Text = "Bit 0 of the Charge Current Sense Bit Field."; break;
+						case 4: if(ic == (int)device_type.BQ24153A || ic == (int)device_type.BQ24157 || ic == (int)device_type.BQ24157L_400) FormStatusBar.Text = "Bit 0 of the Charge Current Sense Bit Field."; else FormStatusBar.Text = "Bit 1 of the Charge Current Sense Bit Field."; break;
+						case 5: if(ic == (int)device_type.BQ24153A || ic == (int)device_type.BQ24157 || ic == (int)device_type.BQ24157L_400) FormStatusBar.Text = "Bit 1 of the Charge Current Sense Bit Field."; else FormStatusBar.Text = "Bit 2 of the Charge Current Sense Bit Field."; break;
+						case 6: if(ic == (int)device_type.BQ24153A || ic == (int)device_type.BQ24157 || ic == (int)device_type.BQ24157L_400) FormStatusBar.Text = "Bit 2 of the Charge Current Sense Bit Field."; else FormStatusBar.Text = "Bit 3 of the Charge Current Sense Bit Field."; break;
 						case 7: FormStatusBar.Text = "Puts the charger in and out of reset mode."; break;
 					}
 					break;

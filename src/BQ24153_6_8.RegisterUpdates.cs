@@ -100,7 +100,7 @@ namespace BQ24153_6
 
                             // Only these ic values have the boost/charger selection. For other
                             // values the bit is ignored.
-                            if (ic == 53 | ic == 58 | ic == 57 | ic == 200)
+                            if (ic == (int)device_type.BQ24153A | ic == (int)device_type.BQ24158 | ic == (int)device_type.BQ24157 | ic == (int)device_type.BQ24157L_400)
                             {
                                 if (UserRegs.GetBitState(e.reg, e.bit) == TI_Controls.Registers.Registers.BitStates.One)
                                     rdoBoost.Checked = true;
@@ -198,7 +198,7 @@ namespace BQ24153_6
                         #region OTG
                         case 0:
 
-                            if (ic == 53 | ic == 58 | ic == 57 | ic == 200)
+                            if (ic == (int)device_type.BQ24153A | ic == (int)device_type.BQ24158 | ic == (int)device_type.BQ24157 | ic == (int)device_type.BQ24157L_400)
                             {
                                 if (UserRegs.GetBitState(e.reg, e.bit) == TI_Controls.Registers.Registers.BitStates.One)
                                     OTG.Checked = true;
@@ -212,7 +212,7 @@ namespace BQ24153_6
 
                         #region High/Low Power Mode BOOST
                         case 1:
-                            if (ic == 53 | ic == 58 | ic == 57 | ic == 200)
+                            if (ic == (int)device_type.BQ24153A | ic == (int)device_type.BQ24158 | ic == (int)device_type.BQ24157 | ic == (int)device_type.BQ24157L_400)
                             {
                                 if (UserRegs.GetBitState(e.reg, e.bit) == TI_Controls.Registers.Registers.BitStates.One)
                                     rdoOTGHigh.Checked = true;
@@ -284,7 +284,7 @@ namespace BQ24153_6
                         case 4:
                         case 3:
 
-                            if (ic == 53 | ic == 58 | ic == 57 | ic == 200)
+                            if (ic == (int)device_type.BQ24153A | ic == (int)device_type.BQ24158 | ic == (int)device_type.BQ24157 | ic == (int)device_type.BQ24157L_400)
                             {
                                 //This is required because the charge current control is undefined 
                                 //at boot time.
@@ -426,7 +426,7 @@ namespace BQ24153_6
                         case 6:
                         case 7:
 
-                            if (ic == 53 | ic == 58 | ic == 57 | ic == 200)
+                            if (ic == (int)device_type.BQ24153A | ic == (int)device_type.BQ24158 | ic == (int)device_type.BQ24157 | ic == (int)device_type.BQ24157L_400)
                             {
                                 // Bits 6:4 give 0 to 7. Setting an index the list does not hold
                                 // throws, and the exception is swallowed, so the selection stays
@@ -440,9 +440,9 @@ namespace BQ24153_6
                                 catch { }
                             }
 
-                            if (ic == 56)
+                            if (ic == (int)device_type.BQ24156A_9)
                             {
-                                // For ic 56 this field is four bits wide, bits 7:4, clamped to 10.
+                                // For BQ24156A_9 this field is four bits wide, bits 7:4, clamped to 10.
                                 ChipTempSel = (int)(UserRegs.GetRegisterValue(e.reg) >> 4) & 0xF;
 
                                 if (ChipTempSel > 10)
@@ -617,14 +617,14 @@ namespace BQ24153_6
         private void ChargeCurrentComboBox_MouseLeave(object sender, EventArgs e)
         {
             // The highlighted bits follow the field layout: bits 6:4 for these ic values and bits
-            // 6:3 for ic 56.
-            if (ic == 53 | ic == 58 | ic == 57 | ic == 200)
+            // 6:3 for BQ24156A_9.
+            if (ic == (int)device_type.BQ24153A | ic == (int)device_type.BQ24158 | ic == (int)device_type.BQ24157 | ic == (int)device_type.BQ24157L_400)
             {
                 UserRegs.ModifyBitColor(4, 4, TI_Controls.Registers.Registers.BitColor.Normal);
                 UserRegs.ModifyBitColor(4, 5, TI_Controls.Registers.Registers.BitColor.Normal);
                 UserRegs.ModifyBitColor(4, 6, TI_Controls.Registers.Registers.BitColor.Normal);
             }
-            if (ic == 56)
+            if (ic == (int)device_type.BQ24156A_9)
             {
                 UserRegs.ModifyBitColor(4, 3, TI_Controls.Registers.Registers.BitColor.Normal);
                 UserRegs.ModifyBitColor(4, 4, TI_Controls.Registers.Registers.BitColor.Normal);
@@ -636,13 +636,13 @@ namespace BQ24153_6
 
         private void ChargeCurrentComboBox_MouseEnter(object sender, EventArgs e)
         {
-            if (ic == 53 | ic == 58 | ic == 57 | ic == 200)
+            if (ic == (int)device_type.BQ24153A | ic == (int)device_type.BQ24158 | ic == (int)device_type.BQ24157 | ic == (int)device_type.BQ24157L_400)
             {
                 UserRegs.ModifyBitColor(4, 4, TI_Controls.Registers.Registers.BitColor.Selected);
                 UserRegs.ModifyBitColor(4, 5, TI_Controls.Registers.Registers.BitColor.Selected);
                 UserRegs.ModifyBitColor(4, 6, TI_Controls.Registers.Registers.BitColor.Selected);
             }
-            if (ic == 56)
+            if (ic == (int)device_type.BQ24156A_9)
             {
                 UserRegs.ModifyBitColor(4, 3, TI_Controls.Registers.Registers.BitColor.Selected);
                 UserRegs.ModifyBitColor(4, 4, TI_Controls.Registers.Registers.BitColor.Selected);
@@ -813,7 +813,7 @@ namespace BQ24153_6
             int new_val = ChargeCurrentComboBox.SelectedIndex;
             long current_val = UserRegs.GetRegisterValue(4);
 
-            if (ic == 53 | ic == 58 | ic == 57 | ic == 200)
+            if (ic == (int)device_type.BQ24153A | ic == (int)device_type.BQ24158 | ic == (int)device_type.BQ24157 | ic == (int)device_type.BQ24157L_400)
             {
                 // The comparison uses the same field position that UserRegs_BitChanged reads for
                 // this ic, so a change coming from the register does not cause a second write.
@@ -824,7 +824,7 @@ namespace BQ24153_6
                 }
             }
 
-            if (ic == 56)
+            if (ic == (int)device_type.BQ24156A_9)
             {
                 if (((current_val >> 3) & 0xF) != new_val)
                 {
@@ -877,7 +877,7 @@ namespace BQ24153_6
             int i;
             double value;
 
-            if (ic == 53 | ic == 58 | ic == 57 | ic == 200)
+            if (ic == (int)device_type.BQ24153A | ic == (int)device_type.BQ24158 | ic == (int)device_type.BQ24157 | ic == (int)device_type.BQ24157L_400)
             {
                 for (i = 0; i <= 7; i++) //BQ24155 has 8 ranges (0 to 7)
                 {
@@ -896,7 +896,7 @@ namespace BQ24153_6
                 }//End for i 0 to 7
             }
 
-            if (ic == 56)
+            if (ic == (int)device_type.BQ24156A_9)
             {
                 for (i = 0; i <= 10; i++) //BQ24150 had 11 range (0 to 10)
                 {
@@ -933,7 +933,7 @@ namespace BQ24153_6
 
             ChargeCurrentComboBox.Items.Clear();
 
-            if (ic == 53 | ic == 58 | ic == 57 | ic == 200)
+            if (ic == (int)device_type.BQ24153A | ic == (int)device_type.BQ24158 | ic == (int)device_type.BQ24157 | ic == (int)device_type.BQ24157L_400)
             {
                 for (int i = 0; i <= 7; i++)
                 {
@@ -944,10 +944,10 @@ namespace BQ24153_6
                 }
             }
 
-            if (ic == 56)
+            if (ic == (int)device_type.BQ24156A_9)
             {
-                // With a sense resistance of exactly 0.055, ic 56 gets only 8 entries; any other
-                // value gets 11.
+                // With a sense resistance of exactly 0.055, BQ24156A_9 gets only 8 entries; any
+                // other value gets 11.
                 if (RSenseParser.Value == 0.055)
                 {
                     for (int i = 0; i <= 7; i++)
