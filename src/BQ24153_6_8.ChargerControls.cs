@@ -1,8 +1,4 @@
-using System;
-using System.Windows.Forms;
-using TI_Controls;
 using TI_Controls.Registers;
-using LEDControl;
 
 namespace BQ24153_6
 {

@@ -1,8 +1,5 @@
 namespace BQ24153_6
 {
-    using System.Windows.Forms;
-    using TI_Controls;
-
     public partial class BQ24153_6_8 : System.Windows.Forms.Form
     {
         /// <summary>

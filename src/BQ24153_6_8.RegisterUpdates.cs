@@ -1,10 +1,5 @@
 using System;
-using System.Drawing;
 using System.Windows.Forms;
-using System.Diagnostics;
-using LEDControl;
-using TI_Controls.Registers;
-using ClassLibrary1;
 
 namespace BQ24153_6
 {

@@ -3,7 +3,6 @@ namespace BQ24153_6
     using System;
     using System.Collections;
     using System.IO;
-    using System.Resources;
     using System.Windows.Forms;
 
     public partial class BQ24153_6_8 : Form

@@ -1,8 +1,6 @@
 using System;
 using System.Windows.Forms;
-using TI_Controls;
 using TI_Controls.Registers;
-using Microsoft.Win32;
 
 
 namespace BQ24153_6

@@ -1,13 +1,7 @@
 using System;
-using System.ComponentModel;
-using System.Linq;
 using System.Windows.Forms;
-using TI_Controls;
 using TI_Controls.Registers;
 using ClassLibrary1;
-using LEDControl;
-using System.Timers;
-using xUSBProtocol;
 
 namespace BQ24153_6
 {

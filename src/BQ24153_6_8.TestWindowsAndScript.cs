@@ -1,12 +1,8 @@
 using System;
-using System.Collections.Generic;
 using System.Windows.Forms;
-using System.Drawing;
 using System.IO;
-using System.Threading;
 using TI_Controls.Registers;
 using ClassLibrary1;
-using xUSBProtocol;
 
 namespace BQ24153_6
 {

@@ -1,6 +1,5 @@
 using System.ComponentModel;
 using System.Windows.Forms;
-using LEDControl;
 
 namespace BQ24153_6
 {
