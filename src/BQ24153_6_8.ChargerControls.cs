@@ -391,14 +391,14 @@ namespace BQ24153_6
 
 		private void InputCurrentLimitComboBox_SelectedIndexChanged(object sender, System.EventArgs e)
 		{
-			long regVoltageBitField = UserRegs.GetRegisterValue(1);
+			long regCurrentBitField = UserRegs.GetRegisterValue(1);
     
-			if(((regVoltageBitField >> 6) & (0x3)) != this.InputCurrentLimitComboBox.SelectedIndex)
+			if(((regCurrentBitField >> 6) & (0x3)) != this.InputCurrentLimitComboBox.SelectedIndex)
 			{
 				// Only bits 7..6 change. Example: 0x15 with index 3 becomes 0xD5.
-				regVoltageBitField &= ~(0x0c0);
-				regVoltageBitField = (byte)regVoltageBitField | (byte)((this.InputCurrentLimitComboBox.SelectedIndex & 0x03) << 6);
-				UserRegs.SetRegisterValue(1,regVoltageBitField);
+				regCurrentBitField &= ~(0x0c0);
+				regCurrentBitField = (byte)regCurrentBitField | (byte)((this.InputCurrentLimitComboBox.SelectedIndex & 0x03) << 6);
+				UserRegs.SetRegisterValue(1,regCurrentBitField);
 				UpdateShadow(1);
 			}
 		}
@@ -514,7 +514,7 @@ namespace BQ24153_6
 
 			// The bit is compared with the shadow copy of the register. If they differ it is
 			// marked modified, and a second click that restores it marks it normal again.
-			if((((long) tag.shadow[e.reg] ^ registers.GetRegisterValue(e.reg)) & (1 << e.bit)) != 0)
+			if(((tag.shadow[e.reg] ^ registers.GetRegisterValue(e.reg)) & (1 << e.bit)) != 0)
 				registers.ModifyBitColor(e.reg, e.bit, Registers.BitColor.modified);
 			else
 				registers.ModifyBitColor(e.reg, e.bit, Registers.BitColor.normalReadSingle);

@@ -240,16 +240,16 @@ namespace BQ24153_6
                     tm.TestModeRegs.NoSyncHighlightText = UserRegs.NoSyncHighlightText;
 
                     // AutoResetSettings
-                    AutoResetRate.Value = (decimal)data.ReadByte();
+                    AutoResetRate.Value = data.ReadByte();
                     // Offset 409. Any nonzero byte enables the setting, and so does the -1 that
                     // ReadByte returns at end of stream.
-                    AutoResetEnable.Checked = (data.ReadByte() == 0 ? false : true);
+                    AutoResetEnable.Checked = data.ReadByte() != 0;
                     // Offset 410. This follows the same one-byte rule and range precondition as
                     // the auto-reset rate.
-                    PeriodicUpdateRate.Value = (decimal)data.ReadByte();
+                    PeriodicUpdateRate.Value = data.ReadByte();
                     // Offset 411. Any nonzero byte, including end of stream, turns periodic
                     // updates on.
-                    PeriodicUpdates.Checked = (data.ReadByte() == 0 ? false : true);
+                    PeriodicUpdates.Checked = data.ReadByte() != 0;
 
                     // RSense
                     RSenseComboBox.Items.Clear();

@@ -16,7 +16,7 @@ namespace BQ24153_6
             int BattRegVoltSel;
             int LowChipTempSel;
             int TempStore;
-            int ChipTempSel;
+            int ChargeCurrentSel;
 
             switch (e.reg)
             {
@@ -295,12 +295,12 @@ namespace BQ24153_6
                                 // On the other device variants charge current is a 4-bit field in
                                 // bits 6:3. It is clamped to 10, which gives 11 selectable
                                 // entries, indices 0 to 10.
-                                ChipTempSel = (int)((UserRegs.GetRegisterValue(e.reg) >> 3) & 0xF);
-                                if (ChipTempSel > 10)
-                                    ChipTempSel = 10;
+                                ChargeCurrentSel = (int)((UserRegs.GetRegisterValue(e.reg) >> 3) & 0xF);
+                                if (ChargeCurrentSel > 10)
+                                    ChargeCurrentSel = 10;
                                 try
                                 {
-                                    ChargeCurrentComboBox.SelectedIndex = ChipTempSel;
+                                    ChargeCurrentComboBox.SelectedIndex = ChargeCurrentSel;
                                 }
                                 catch 
                                 { 
@@ -438,14 +438,14 @@ namespace BQ24153_6
                             if (ic == (int)device_type.BQ24156A_9)
                             {
                                 // For BQ24156A_9 this field is four bits wide, bits 7:4, clamped to 10.
-                                ChipTempSel = (int)(UserRegs.GetRegisterValue(e.reg) >> 4) & 0xF;
+                                ChargeCurrentSel = (int)(UserRegs.GetRegisterValue(e.reg) >> 4) & 0xF;
 
-                                if (ChipTempSel > 10)
-                                    ChipTempSel = 10;
+                                if (ChargeCurrentSel > 10)
+                                    ChargeCurrentSel = 10;
 
                                 try
                                 {
-                                    comboBoxMaximumChargeCurrent.SelectedIndex = ChipTempSel;
+                                    comboBoxMaximumChargeCurrent.SelectedIndex = ChargeCurrentSel;
                                 }
                                 catch { }
                             }
@@ -733,14 +733,13 @@ namespace BQ24153_6
 
                 // The shadow holds the last byte written to the device. An equal value skips the
                 // I2C write, but the bits are still marked synchronized below.
-                if ((int)t.shadow[reg_num] != the_regs.GetRegisterValue(reg_num))
+                if (t.shadow[reg_num] != the_regs.GetRegisterValue(reg_num))
                 {
                     t.shadow[reg_num] = ((byte)the_regs.GetRegisterValue(reg_num));
-                    int devAddr = i2c_address;
 					// The device register address is the grid's register index plus the grid's
 					// offset, so the same index maps to different device registers in different
 					// grids.
-					usb.WriteI2CByte((byte)devAddr, (byte)(reg_num + t.offset), (byte)(the_regs.GetRegisterValue(reg_num)));
+					usb.WriteI2CByte((byte)i2c_address, (byte)(reg_num + t.offset), (byte)(the_regs.GetRegisterValue(reg_num)));
                 }
 
                 for (int i = 0; i < the_regs.BitCount; i++)
@@ -753,9 +752,9 @@ namespace BQ24153_6
                     // Builds a mask with only bit i set when the grid shows a 1 there. For
                     // example, with shadow 0x05 and bit 1 shown as 1, a is 0x02 and (0x02 ^ 0x05)
                     // & 0x02 = 0x02, so bit 1 is marked Changed.
-                    int a = (the_regs.GetBitState(reg_num, i) == TI_Controls.Registers.Registers.BitStates.One) ? (int)1 << i : 0;
+                    int a = (the_regs.GetBitState(reg_num, i) == TI_Controls.Registers.Registers.BitStates.One) ? 1 << i : 0;
 
-                    if (((a ^ t.shadow[reg_num]) & ((int)1 << i)) != 0)
+                    if (((a ^ t.shadow[reg_num]) & (1 << i)) != 0)
                         the_regs.ModifyBitColor(reg_num, i, TI_Controls.Registers.Registers.BitColor.Changed);
                     else
                         the_regs.ModifyBitColor(reg_num, i, TI_Controls.Registers.Registers.BitColor.Synchronized);
@@ -778,8 +777,7 @@ namespace BQ24153_6
             RegistersTag t = (RegistersTag)the_regs.Tag;
 
             t.shadow[reg_num] = ((byte)the_regs.GetRegisterValue(reg_num));
-            int devAddr = i2c_address;
-			usb.WriteI2CByte((byte)devAddr, (byte)(reg_num + t.offset), (byte)(the_regs.GetRegisterValue(reg_num)));
+			usb.WriteI2CByte((byte)i2c_address, (byte)(reg_num + t.offset), (byte)(the_regs.GetRegisterValue(reg_num)));
 
             for (int i = 0; i < the_regs.BitCount; i++)
                 the_regs.ModifyBitColor(reg_num, i, TI_Controls.Registers.Registers.BitColor.Synchronized);

@@ -422,9 +422,9 @@ namespace BQ24153_6
 
             RSenseComboBox.Validated += new System.EventHandler(this.RSenseComboBox_Validated);
             RSenseComboBox.SelectedIndexChanged += new System.EventHandler(this.RSenseComboBox_SelectedIndexChanged);
-            RSenseComboBox.Items.Add(55.ToString() + " mOhms");
-            RSenseComboBox.Items.Add(68.ToString() + " mOhms");
-            RSenseComboBox.Items.Add(100.ToString() + " mOhms");
+            RSenseComboBox.Items.Add("55 mOhms");
+            RSenseComboBox.Items.Add("68 mOhms");
+            RSenseComboBox.Items.Add("100 mOhms");
             // The SelectedIndexChanged handler is attached above, so setting index 1 (68 mOhms)
             // runs it immediately.
             RSenseComboBox.SelectedIndex = 1;

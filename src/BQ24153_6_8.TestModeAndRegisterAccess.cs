@@ -389,9 +389,9 @@ namespace BQ24153_6
         {
             c.MouseEnter += new EventHandler(ctrl_MouseEnter);
             c.MouseLeave += new EventHandler(ctrl_MouseLeave);
-            ControlTag q = GetControlTag(c);
+            ControlTag tag = GetControlTag(c);
             // Passed by ref so AddRegReference can replace the array.
-            AddRegReference(ref q.high_lights, the_regs, reg, bit);
+            AddRegReference(ref tag.high_lights, the_regs, reg, bit);
         }
         private void ctrl_MouseLeave(object sender, EventArgs e)
         {
@@ -464,7 +464,6 @@ namespace BQ24153_6
         /// </summary>
         private void enableTestModeToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            int la = i2c_address;
             if (enableTestModeToolStripMenuItem.Checked)
             {
                 DialogResult res_d = DialogResult.Yes;
@@ -474,9 +473,9 @@ namespace BQ24153_6
                 {
                     res_d = DialogResult.No;
                     tm.shadow_regs[0] |= 1 << 7;
-                    usb.WriteI2CByte((byte)la, 0x03, tm.shadow_regs[0]);
+                    usb.WriteI2CByte((byte)i2c_address, 0x03, tm.shadow_regs[0]);
                     // A set bit 7 in register 0x07 means the device accepted test mode.
-                    if ((usb.ReadI2CByte((byte)la, 0x07) & 1 << 7) == 0)
+                    if ((usb.ReadI2CByte((byte)i2c_address, 0x07) & 1 << 7) == 0)
                     {
                         res_d = MessageBox.Show("Unable to enter Test Mode.\nCheck to make sure the CSOUT pin is pulled to a negative level.\nWould you like to try to enter test mode again?", "Test Mode Entry Failed...", MessageBoxButtons.YesNo, MessageBoxIcon.Warning);
                         if (res_d == DialogResult.No)
@@ -531,7 +530,7 @@ namespace BQ24153_6
                     od.Hide();
                     st.Hide();
                     tm.shadow_regs[0] &= 0x7F;
-                    usb.WriteI2CByte((byte)la, 0x07, tm.shadow_regs[0]);
+                    usb.WriteI2CByte((byte)i2c_address, 0x07, tm.shadow_regs[0]);
                 }
                 else
                     enableTestModeToolStripMenuItem.Checked = true;
@@ -597,7 +596,7 @@ namespace BQ24153_6
             // UpdateFromReg stays true only for the length of this refresh.
             UpdateFromReg = true;
 
-            the_regs.SetRegisterValue(i, (long)rt.shadow[i]);
+            the_regs.SetRegisterValue(i, rt.shadow[i]);
 
             for (int j = 0; j < the_regs.BitCount; j++)
             {
@@ -830,7 +829,6 @@ namespace BQ24153_6
         /// </summary>
         private void showI2CCommandMonitorToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            usb_swiss_army_knife usb = this.usb;
             if (!usb.Visible)
             {
                 usb.Show();

@@ -92,7 +92,7 @@ namespace BQ24153_6
                     tag.ctrls[index].DoResponse(the_regs, tag.ctrls[index]);
                     // After each control responds, the shadow is updated with false, which is the
                     // flag Registers_WriteRegister uses to write.
-                    UpdateShadow(e.reg, false, (TI_Controls.Registers.Registers)sender);
+                    UpdateShadow(e.reg, false, the_regs);
                 }
             }
         }
@@ -368,10 +368,10 @@ namespace BQ24153_6
             logfile = null;
             // Substring(8) skips "LOG_FILE". Any open log is closed first. An empty name asks with
             // a dialog, and cancelling it aborts the script.
-            string executable = lines[line_num].Substring(8).Trim();
+            string file_name = lines[line_num].Substring(8).Trim();
             SaveFileDialog Save_File_Name = new SaveFileDialog();
 
-            if (executable == "")
+            if (file_name == "")
             {
                 Save_File_Name.CheckPathExists = true;
                 Save_File_Name.DereferenceLinks = true;
@@ -398,7 +398,7 @@ namespace BQ24153_6
             {
                 // With FileName set, OpenFile creates or overwrites that path without showing the
                 // dialog.
-                Save_File_Name.FileName = executable;
+                Save_File_Name.FileName = file_name;
                 if ((logfile = Save_File_Name.OpenFile()) == null)
                 {
                     ParseError(lines, line_num, "Unable to open the log file \"" + Save_File_Name.FileName + "\"");
@@ -502,13 +502,13 @@ namespace BQ24153_6
 
         private bool Script_State(string[] lines, int line_num)
         {
-            string executable = lines[line_num].Substring(9).Trim().ToUpper();
-            if (executable == "HIGH")
+            string state = lines[line_num].Substring(9).Trim().ToUpper();
+            if (state == "HIGH")
             {
                 HighState_Click(null, null);
             }
             else
-                if (executable == "LOW")
+                if (state == "LOW")
             {
                 LowState_Click(null, null);
             }
@@ -663,8 +663,8 @@ namespace BQ24153_6
             // Substring(9) skips "TEST_MODE". The menu item's Checked state is flipped before its
             // click handler is called directly. always_allow_test_mode is forced true only for
             // that call and then restored.
-            string executable = lines[line_num].Substring(9).Trim().ToUpper();
-            if (executable == "ENABLE")
+            string mode = lines[line_num].Substring(9).Trim().ToUpper();
+            if (mode == "ENABLE")
             {
                 if (!enableTestModeToolStripMenuItem.Checked)
                 {
@@ -676,7 +676,7 @@ namespace BQ24153_6
                 }
             }
             else
-                if (executable == "DISABLE")
+                if (mode == "DISABLE")
             {
                 if (enableTestModeToolStripMenuItem.Checked)
                 {
@@ -1006,8 +1006,7 @@ namespace BQ24153_6
             tm.AutoUpdateStrobeLED.Mode = LEDControl.LEDControl.ItemModes.On;
 
             byte i2c_addr = (byte)i2c_address;
-            usb_swiss_army_knife.USBCommands tmp = usb_swiss_army_knife.USBCommands.USB_READ_I2C_PACKET;
-            usb_swiss_army_knife.USBCommand msg = new usb_swiss_army_knife.USBCommand(tmp, 60);
+            usb_swiss_army_knife.USBCommand msg = new usb_swiss_army_knife.USBCommand(usb_swiss_army_knife.USBCommands.USB_READ_I2C_PACKET, 60);
             msg.data[0] = 252;
             // Shifts the 7-bit address left by one, e.g. 0x6A becomes 0xD4.
             msg.data[1] = (byte)(i2c_addr * 2); // slave's address
@@ -1052,7 +1051,6 @@ namespace BQ24153_6
             }
             else
             {
-                tm.AutoUpdatRate.Enabled = false;
                 tm.AutoUpdatRate.Enabled = false;
                 tm.AutoUpdateAddress.Enabled = false;
                 tm.AutoUpdateCount.Enabled = false;
