@@ -437,7 +437,8 @@ namespace BQ24153_6
 
                             if (ic == (int)device_type.BQ24156A_9)
                             {
-                                // For BQ24156A_9 this field is four bits wide, bits 7:4, clamped to 10.
+                                // For BQ24156A_9 this field is four bits wide, bits 7:4, clamped
+                                // to 10.
                                 ChargeCurrentSel = (int)(UserRegs.GetRegisterValue(e.reg) >> 4) & 0xF;
 
                                 if (ChargeCurrentSel > 10)
